@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+
+namespace SA_LTT_UI.Screen
+{
+    public partial class ScreenMaintenance : UserControl
+    {
+        private MainFrame _mainFrame;
+        public ScreenMaintenance(MainFrame mainFrame)
+        {
+            InitializeComponent();
+            _mainFrame = mainFrame;
+
+            pnl_Main.Controls.Clear();
+            // rb_IO is checked in InitializeComponent before its handler is attached, so no event
+            // shows the first view; it is added here.
+            pnl_Main.Controls.Add(_mainFrame.screenIO);
+        }
+
+        /// <summary>
+        /// All five buttons share this handler, and it runs for each one whose Checked changes. One
+        /// switch can run it twice; each run shows the view of whichever button is checked now.
+        /// </summary>
+        private void rb_IO_CheckedChanged(object sender, EventArgs e)
+        {
+            // Clearing first keeps exactly one view in the panel. The views belong to _mainFrame
+            // and are reused.
+            pnl_Main.Controls.Clear();
+            if (rb_IO.Checked)
+            {
+                SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((RadioButton)sender).Text);
+                pnl_Main.Controls.Add(_mainFrame.screenIO);
+            }
+            else if (rb_Setting.Checked)
+            {
+                SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((RadioButton)sender).Text);
+                pnl_Main.Controls.Add(_mainFrame.screenSetting);
+            }
+            else if(rb_Motor.Checked)
+            {
+                SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((RadioButton)sender).Text);
+                pnl_Main.Controls.Add(_mainFrame.screenMotionMaintenance);
+            }
+            else if (rb_Laser.Checked)
+            {
+                SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((RadioButton)sender).Text);
+                pnl_Main.Controls.Add(_mainFrame.screenLaser);
+            }
+            else if (rb_Parameter.Checked)
+            {
+                SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((RadioButton)sender).Text);
+                pnl_Main.Controls.Add(_mainFrame.screenParameter);
+            }
+        }
+    }
+}
