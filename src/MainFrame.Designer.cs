@@ -90,7 +90,7 @@ namespace SA_LTT_UI
             // pb_Logo
             // 
             this.pb_Logo.BackColor = System.Drawing.Color.White;
-            this.pb_Logo.BackgroundImage = global::SA_LTT_UI.Properties.Resources.BrivaVio;
+            this.pb_Logo.BackgroundImage = global::SA_LTT_UI.Properties.Resources.TORROZO_Logo;
             this.pb_Logo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.pb_Logo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pb_Logo.Cursor = System.Windows.Forms.Cursors.Hand;

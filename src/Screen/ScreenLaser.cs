@@ -82,7 +82,7 @@ namespace SA_LTT_UI.Screen
             // idles.
             if (energyMeasurmentStep < EnergyMeasurementSteps.MeasurementEnd)
             {
-                if (_mainFrame.equipment.ProcessStatus != SA_LTT.Equipment.ProcessingStatus.Idle)
+                if (_mainFrame.equipment.ProcessStatus != SA_LTT.ProcessStatus.Idle)
                 {
                     interlock = true;
                 }

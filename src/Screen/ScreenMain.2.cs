@@ -1,18 +1,8 @@
 using System;
 using System.Windows.Forms;
-using SA_LTT_UI.CommonObject;
-using SA_LTT_UI.AuxiliaryFrame;
-using SA_LTT_UI.PELTARIX;
-using SA_LTT_UI.SANEW;
 using SA_LTT;
-using SA_USER;
-using SA_EQUIP;
-using SA_LTT_UI.OPTNMTR;
 using System.Windows.Forms.DataVisualization.Charting;
-using SA_LTT_UI.Pad;
 using System.Security.Policy;
-using SA_LTT_UI.WPF;
-using SA_LTT_UI.WPF.SystemModule;
 
 namespace SA_LTT_UI.Screen
 {

@@ -5,7 +5,6 @@ using SA_LTT.Info.RecipeInfo;
 using SA_LTT.Info.WaferInfo;
 using SA_LTT.Module;
 using SA_LTT.Sequence;
-using SA_LTT_UI.Screen.Menu;
 using SA_LTT_UI.Viewer;
 using System;
 using System.Drawing;
@@ -224,6 +223,11 @@ namespace SA_LTT_UI.Screen
             _mainFrame.equipment.AddRecipeExcutedEvent(_sequence_RecipeExcuted);
             _mainFrame.equipment.AddProcessInfoExcutedEvent(_sequence_ProcessInfoExcuted);
 
+            // The visible buttons toggle the hidden check boxes that carry the handlers.
+            cb_Maint.Click += (sender, e) => cb_Maint_X.Checked = !cb_Maint_X.Checked;
+            cb_RunStop.Click += (sender, e) => cb_RunStop_X.Checked = !cb_RunStop_X.Checked;
+            cb_AutoRun.Click += (sender, e) => cb_AutoRun_X.Checked = !cb_AutoRun_X.Checked;
+
             timer.Tick += Timer_Tick;
             timer.Start();
         }
@@ -346,9 +350,10 @@ namespace SA_LTT_UI.Screen
 
 
 #region Update Animation
-                // Raw PMC and TMC step names are shown as text, refreshed on every tick.
-                DDDDDDDDDDDDDDDDDDDDD.Text = _mainFrame.equipment.PmcStep.ToString();
-                DDDDDDDD.Text = _mainFrame.equipment.TmcStep.ToString();
+                // Raw PMC and TMC step names are shown as text, refreshed on every tick. Each box
+                // sits beside its own label: "Tmc Step" beside tb_PmcSequence.
+                tb_TmcSequence.Text = _mainFrame.equipment.PmcStep.ToString();
+                tb_PmcSequence.Text = _mainFrame.equipment.TmcStep.ToString();
 
             // The timer runs on the UI thread, so it can read the live state and assign it to
             // controls without marshalling. Everything from here down runs once per tick, so each
@@ -684,10 +689,10 @@ namespace SA_LTT_UI.Screen
                 {
                     if (viewer.CurrentFoupRecipe != null)
                     {
-                    // Same clone rule for port 2. The name is written to btn_Port2RecipeSet_x.
+                    // Same clone rule for port 2.
                     _mainFrame.equipment.port2Foup.foupRecipe = viewer.CurrentFoupRecipe.Clone();
 
-                        btn_Port2RecipeSet_x.Text = _mainFrame.equipment.port2Foup.foupRecipe.Name;
+                        btn_Port2RecipeSet.Text = _mainFrame.equipment.port2Foup.foupRecipe.Name;
 
                         EquipmentLogManager.Instance.WriteButtonLog("ScreenMain : Port2Recipe Set " + _mainFrame.equipment.port2Foup.foupRecipe.Name);
                         Port2RecipeUpdate();

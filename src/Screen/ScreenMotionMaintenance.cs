@@ -462,9 +462,9 @@ namespace SA_LTT_UI.Screen
 
                 // All three calls share one try, so an exception on one axis skips the axes after
                 // it.
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.S1, true);
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.X1, true);
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Y1, true);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Theta, true);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Xaxis, true);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Yaxis, true);
             }
             catch (Exception ex)
             {
@@ -485,9 +485,9 @@ namespace SA_LTT_UI.Screen
             SA_LTT.EquipmentLogManager.Instance.WriteButtonLog(Name + " : All servo off");
             try
             {
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.S1, false);
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.X1, false);
-                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Y1, false);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Theta, false);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Xaxis, false);
+                _mainFrame.equipment.powerPmac.ServoOnOff(PmacAxis.Yaxis, false);
             }
             catch (Exception ex)
             {
@@ -511,11 +511,11 @@ namespace SA_LTT_UI.Screen
             try
             {
                 SA_LTT.EquipmentLogManager.Instance.WriteButtonLog("ScreenMotionMaintenance : All stop");
-                // Same shared try as servo on/off: a throw on S1 leaves X1 and Y1 without a stop
+                // Same shared try as servo on/off: a throw on Theta leaves Xaxis and Yaxis without a stop
                 // command.
-                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.S1);
-                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.X1);
-                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Y1);
+                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Theta);
+                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Xaxis);
+                _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Yaxis);
             }
             catch (Exception ex)
             {
@@ -592,8 +592,8 @@ namespace SA_LTT_UI.Screen
                         lblVel[i].Text = m_dOldSpeed[i].ToString();
                     }
                     // j walks the second dimension of m_bOldStatus in a fixed order: ServoOn,
-                    // PLimit, NLimit, AmpFault, In_Position, Home_Complet. Inserting a flag means
-                    // growing that dimension past 6.
+                    // PlusLimitSensorOn, MinusLimitSensorOn, AmpFault, In_Position, Home_Complet.
+                    // Inserting a flag means growing that dimension past 6.
                     if (m_bOldStatus[i, j] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.ServoOn))
                     {
                         m_bOldStatus[i, j] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.ServoOn);
@@ -603,16 +603,16 @@ namespace SA_LTT_UI.Screen
                         else lblSvon[i].BackColor = Color.Transparent;
                     }
                     j++;
-                    if (m_bOldStatus[i, j] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.PLimit))
+                    if (m_bOldStatus[i, j] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.PlusLimitSensorOn))
                     {
-                        m_bOldStatus[i, j] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.PLimit);
+                        m_bOldStatus[i, j] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.PlusLimitSensorOn);
                         if (m_bOldStatus[i, j]) lblPlus[i].BackColor = Color.Red;
                         else lblPlus[i].BackColor = Color.Transparent;
                     }
                     j++;
-                    if (m_bOldStatus[i, j] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.NLimit))
+                    if (m_bOldStatus[i, j] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.MinusLimitSensorOn))
                     {
-                        m_bOldStatus[i, j] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.NLimit);
+                        m_bOldStatus[i, j] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)i, AxisStatus.MinusLimitSensorOn);
                         if (m_bOldStatus[i, j]) lblMinus[i].BackColor = Color.Red;
                         else lblMinus[i].BackColor = Color.Transparent;
                     }
@@ -666,8 +666,8 @@ namespace SA_LTT_UI.Screen
 
             #region 모터 상태(LED)
             bStaus[0] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.ServoOn);         // SERVO ON/OFF
-            bStaus[1] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.PLimit);          // + LIMIT
-            bStaus[2] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.NLimit);          // - LIMIT
+            bStaus[1] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.PlusLimitSensorOn);          // + LIMIT
+            bStaus[2] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.MinusLimitSensorOn);          // - LIMIT
             bStaus[3] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.AmpFault);        // FLOWING ERROR
             bStaus[4] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.In_Position);     // IN POSITION
             bStaus[5] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)m_nSelectAxis_Index, AxisStatus.Home_Complet);    // HOME
@@ -900,7 +900,7 @@ namespace SA_LTT_UI.Screen
 
                 EquipmentLogManager.Instance.WriteButtonLog("ScreenMotionMaintenance : Positiove Jog " + _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name + " Speed " + Set_Control_Speed.Text);
 
-                _mainFrame.equipment.powerPmac.MoveJog((PmacAxis)m_nSelectAxis_Index, Convert.ToDouble(Set_Control_Speed.Text), MotionDirection.CW);
+                _mainFrame.equipment.powerPmac.MoveJog((PmacAxis)m_nSelectAxis_Index, Convert.ToDouble(Set_Control_Speed.Text), MotionDirection.Plus);
             }
             catch (Exception ex)
             {
@@ -934,7 +934,7 @@ namespace SA_LTT_UI.Screen
 
                 EquipmentLogManager.Instance.WriteButtonLog("ScreenMotionMaintenance : Negative Jog " + _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name + " Speed " + Set_Control_Speed.Text);
 
-                _mainFrame.equipment.powerPmac.MoveJog((PmacAxis)m_nSelectAxis_Index, Convert.ToDouble(Set_Control_Speed.Text), MotionDirection.CCW);
+                _mainFrame.equipment.powerPmac.MoveJog((PmacAxis)m_nSelectAxis_Index, Convert.ToDouble(Set_Control_Speed.Text), MotionDirection.Minus);
             }
             catch (Exception ex)
             {

@@ -105,7 +105,7 @@ namespace SA_LTT_UI.Viewer
         double[] m_dOldSpeed = new double[3];
         /// <summary>
         /// Six status slots per axis. MotorInfo uses slot 0 for ServoOn, 1 for PlusLimitSensorOn, 2
-        /// for MinusLimitSensorOn and 4 for InMotion, so keep these indexes in step with the
+        /// for MinusLimitSensorOn and 4 for In_Position, so keep these indexes in step with the
         /// increments below.
         /// </summary>
         bool[,] m_bOldStatus = new bool[3, 6];
@@ -176,17 +176,17 @@ namespace SA_LTT_UI.Viewer
                         else lblMinusLimit[nPmacAxisIndex].BackColor = Color.Transparent;
 
                     }
-                    // The two increments move the index from 2 to 4, so InMotion is kept in slot 4
+                    // The two increments move the index from 2 to 4, so In_Position is kept in slot 4
                     // and slot 3 is not written here.
                     nAxisStatusIndex++;
                     nAxisStatusIndex++;
 
-                    if (m_bOldStatus[nPmacAxisIndex, nAxisStatusIndex] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)nPmacAxisIndex, AxisStatus.InMotion))
+                    if (m_bOldStatus[nPmacAxisIndex, nAxisStatusIndex] != _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)nPmacAxisIndex, AxisStatus.In_Position))
                     {
-                        m_bOldStatus[nPmacAxisIndex, nAxisStatusIndex] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)nPmacAxisIndex, AxisStatus.InMotion);
+                        m_bOldStatus[nPmacAxisIndex, nAxisStatusIndex] = _mainFrame.equipment.powerPmac.GetAxisStatus((PmacAxis)nPmacAxisIndex, AxisStatus.In_Position);
 
-                        // The InMotion flag drives the IN POS label, shown green while the flag is
-                        // true.
+                        // The In_Position flag drives the IN POS label, shown green while the axis
+                        // is in position.
                         if (m_bOldStatus[nPmacAxisIndex, nAxisStatusIndex]) lblInPosition[nPmacAxisIndex].BackColor = Color.Green;
                         else lblInPosition[nPmacAxisIndex].BackColor = Color.Transparent;
 
@@ -468,14 +468,14 @@ namespace SA_LTT_UI.Viewer
 
             EquipmentLogManager.Instance.WriteButtonLog(string.Format("ChamberViewer : Positive Jog X speed {0}", speed));
 
-            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.X, speed, MotionDirection.Plus);
+            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Xaxis, speed, MotionDirection.Plus);
         }
 
         private void btn_JogXPlus_MouseUp(object sender, MouseEventArgs e)
         {
             EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Stop Jog X");
 
-            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.X);
+            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Xaxis);
         }
 
         private void btn_JogXMinus_MouseDown(object sender, MouseEventArgs e)
@@ -484,14 +484,14 @@ namespace SA_LTT_UI.Viewer
 
             EquipmentLogManager.Instance.WriteButtonLog(string.Format("ChamberViewer : Negative Jog X speed {0}", speed));
 
-            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.X, speed, MotionDirection.Minus);
+            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Xaxis, speed, MotionDirection.Minus);
         }
 
         private void btn_JogXMinus_MouseUp(object sender, MouseEventArgs e)
         {
             EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Stop Jog X");
 
-            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.X);
+            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Xaxis);
         }
 
         private void btn_JogYPlus_MouseDown(object sender, MouseEventArgs e)
@@ -500,14 +500,14 @@ namespace SA_LTT_UI.Viewer
 
             EquipmentLogManager.Instance.WriteButtonLog(string.Format("ChamberViewer : Positive Jog Y speed {0}", speed));
 
-            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Y, speed, MotionDirection.Plus);
+            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Yaxis, speed, MotionDirection.Plus);
         }
 
         private void btn_JogYPlus_MouseUp(object sender, MouseEventArgs e)
         {
             EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Stop Jog Y");
 
-            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Y);
+            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Yaxis);
         }
 
         private void btn_JogYMinus_MouseDown(object sender, MouseEventArgs e)
@@ -516,14 +516,14 @@ namespace SA_LTT_UI.Viewer
 
             EquipmentLogManager.Instance.WriteButtonLog(string.Format("ChamberViewer : Negative Jog Y speed {0}", speed));
 
-            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Y, speed, MotionDirection.Minus);
+            _mainFrame.equipment.powerPmac.MoveJog(PmacAxis.Yaxis, speed, MotionDirection.Minus);
         }
 
         private void btn_JogYMinus_MouseUp(object sender, MouseEventArgs e)
         {
             EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Stop Jog Y");
 
-            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Y);
+            _mainFrame.equipment.powerPmac.MoveStop(PmacAxis.Yaxis);
 
         }
         /// <summary>
@@ -544,9 +544,9 @@ namespace SA_LTT_UI.Viewer
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Move Load Position");
 
                 // Axes are commanded in the order Y, X, T.
-                MoveTeachPosition(PmacAxis.Y, EnTeachData.LOAD);
-                MoveTeachPosition(PmacAxis.X, EnTeachData.LOAD);
-                MoveTeachPosition(PmacAxis.T, EnTeachData.LOAD);
+                MoveTeachPosition(PmacAxis.Yaxis, EnTeachData.LOAD);
+                MoveTeachPosition(PmacAxis.Xaxis, EnTeachData.LOAD);
+                MoveTeachPosition(PmacAxis.Theta, EnTeachData.LOAD);
             }
         }
 
@@ -606,22 +606,22 @@ namespace SA_LTT_UI.Viewer
             {
                 // Any one of the three conditions blocks the start. Each is then reported
                 // separately below, so up to three message pads can open together.
-                if (_mainFrame.equipment.EquipmentMode == EquipmentMode.TEACH || _mainFrame.equipment.EquipmentStatus == EquipmentStatus.FAULT || _mainFrame.equipment.ProcessStatus != ProcessStatus.IDLE)
+                if (_mainFrame.equipment.EquipmentMode == EquipmentMode.Teach || _mainFrame.equipment.EquipmentStatus == EquipmentStatus.Fault || _mainFrame.equipment.ProcessStatus != ProcessStatus.Idle)
                 {
-                    if (_mainFrame.equipment.EquipmentMode == EquipmentMode.TEACH)
+                    if (_mainFrame.equipment.EquipmentMode == EquipmentMode.Teach)
                     {
                         MessageBoxPad msgPad = new MessageBoxPad("Equipment Mode가 Teach 입니다.");
 
                         msgPad.Show();
                     }
 
-                    if (_mainFrame.equipment.EquipmentStatus == EquipmentStatus.FAULT)
+                    if (_mainFrame.equipment.EquipmentStatus == EquipmentStatus.Fault)
                     {
                         MessageBoxPad msgPad = new MessageBoxPad("Equipment 상태가 Fault 입니다.");
                         msgPad.Show();
                     }
 
-                    if (_mainFrame.equipment.ProcessStatus != ProcessStatus.IDLE)
+                    if (_mainFrame.equipment.ProcessStatus != ProcessStatus.Idle)
                     {
                         MessageBoxPad msgPad = new MessageBoxPad("Process 상태가 Idle이 아닙니다.");
 

@@ -11,6 +11,7 @@ namespace SA_LTT_UI.Viewer
     public partial class VisionViewer : Form
     {
         MainFrame _mainFrame;
+        private delegate void UIUpdateDelegate();
         /// <summary>
         /// Each receivable command maps to the label that shows its ack state. Add throws on a
         /// duplicate key.

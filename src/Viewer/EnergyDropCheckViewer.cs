@@ -1,0 +1,11 @@
+namespace SA_LTT_UI.Viewer
+{
+    /// <summary> Energy Drop Check 창: 제목만 있는 Viewer, 닫으면 숨긴다 </summary>
+    public class EnergyDropCheckViewer : ModuleViewer
+    {
+        /// <param name="mainFrame">MainFrame 주소 (이 Viewer는 아직 쓰지 않음)</param>
+        public EnergyDropCheckViewer(MainFrame mainFrame) : base("Energy Drop Check")
+        {
+        }
+    }
+}
