@@ -138,6 +138,20 @@ namespace SA_LTT.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// The messages of the MessageBoxPads shown now, which are closed.
+        /// </summary>
+        public static string[] TakePadMessages()
+        {
+            Form[] pads = Application.OpenForms.OfType<SA_LTT_UI.Viewer.MessageBoxPad>().Where(x => x.Visible).ToArray();
+            string[] messages = pads.Select(x => Find<Label>(x, "lb_Message").Text).ToArray();
+            foreach (Form pad in pads)
+            {
+                pad.Close();
+            }
+            return messages;
+        }
+
         public static T[] FindAll<T>(Control parent) where T : Control
         {
             return parent.Controls.Cast<Control>().SelectMany(x => new[] { x as T }.Concat(FindAll<T>(x))).Where(x => x != null).ToArray();
