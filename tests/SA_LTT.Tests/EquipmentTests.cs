@@ -13,7 +13,7 @@ namespace SA_LTT.Tests
 {
     public class EquipmentTests
     {
-        public static bool WaitUntil(Func<bool> condition, int milliseconds = 20000)
+        internal static bool WaitUntil(Func<bool> condition, int milliseconds = 20000)
         {
             Stopwatch stopwatch = Stopwatch.StartNew();
             while (!condition())
@@ -30,7 +30,7 @@ namespace SA_LTT.Tests
         /// <summary>
         /// Port 1 Ready with a foup recipe naming a two-area recipe for slots 1 and 3.
         /// </summary>
-        public static void PreparePort1(Equipment equipment)
+        internal static void PreparePort1(Equipment equipment)
         {
             Recipe recipe = new Recipe { Name = "SequenceRecipe", Radius = 75, DistanceFromCenterToPrimaryFlat = 70, BeamWidth = 2, BeamHeight = 2 };
             recipe.AddProcessInfo(new ProcessInfo { StartX = -2, StartY = 2, Width = 2, Height = 2, Energy = 1 });
