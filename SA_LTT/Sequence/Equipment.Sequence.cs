@@ -245,7 +245,8 @@ namespace SA_LTT
             if (recipe != null)
             {
                 wafer.IsStatus = WaferInfo.WaferStatus.Processing;
-                RecipeExcuted?.Invoke(recipe);
+                // The UI recomputes the areas it is given on its own thread, so it gets a copy.
+                RecipeExcuted?.Invoke(recipe.Clone());
 
                 TeachData center = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.CENTER];
                 double centerY = powerPmac.m_AxisAllList[(int)PmacAxis.Yaxis].TeachList[(int)EnTeachData.CENTER].Position;

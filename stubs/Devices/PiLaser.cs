@@ -9,16 +9,19 @@ namespace SA_LTT.Module
         public bool ShutterEnabled { get; } = true;
     }
 
+    /// <summary>
+    /// The laser's status; the LDD, the shutter and the set current are changed at the laser.
+    /// </summary>
     public class PiLaserStatus
     {
-        public bool EnableLdd { get; } = true;
+        public bool EnableLdd { get; set; } = true;
 
-        public bool EnableShutter { get; } = true;
+        public bool EnableShutter { get; set; } = true;
 
         /// <summary>
         /// A.
         /// </summary>
-        public double SetCurrent { get; } = 8.0;
+        public double SetCurrent { get; set; } = 8.0;
 
         public double MaxCurrent { get; } = 8.0;
 
