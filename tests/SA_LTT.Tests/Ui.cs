@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace SA_LTT.Tests
 {
@@ -15,6 +16,11 @@ namespace SA_LTT.Tests
     public static class Ui
     {
         private static readonly BlockingCollection<Action> _work = new BlockingCollection<Action>();
+
+        /// <summary>
+        /// Set when a test never came back from the UI thread; the UI tests after it fail at once.
+        /// </summary>
+        private static bool _isStuck;
 
         static Ui()
         {
@@ -35,38 +41,38 @@ namespace SA_LTT.Tests
         /// </summary>
         public static void Run(Action<MainFrame> test)
         {
+            Assert.False(_isStuck, "An earlier UI test left the UI thread blocked.");
             Exception error = null;
-            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            _work.Add(() =>
             {
-                _work.Add(() =>
+                MainFrame frame = null;
+                try
                 {
-                    MainFrame frame = null;
-                    try
+                    frame = new MainFrame();
+                    frame.Show();
+                    Pump(100);
+                    test(frame);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                finally
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x != frame).ToList())
                     {
-                        frame = new MainFrame();
-                        frame.Show();
-                        Pump(100);
-                        test(frame);
+                        form.Hide();
                     }
-                    catch (Exception ex)
+                    if (frame != null && !frame.IsDisposed)
                     {
-                        error = ex;
+                        frame.Close();
                     }
-                    finally
-                    {
-                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x != frame).ToList())
-                        {
-                            form.Hide();
-                        }
-                        if (frame != null && !frame.IsDisposed)
-                        {
-                            frame.Close();
-                        }
-                        done.Set();
-                    }
-                });
-                done.Wait();
-            }
+                    done.Set();
+                }
+            });
+            _isStuck = !done.Wait(TimeSpan.FromMinutes(3));
+            Assert.False(_isStuck, "The UI test did not end within 3 minutes.");
             if (error != null)
             {
                 throw new Exception(error.Message, error);
@@ -121,7 +127,9 @@ namespace SA_LTT.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
                 {
-                    Button button = FindAll<Button>(form).FirstOrDefault(x => x.Text == buttonTexts[next]);
+                    // A button that cannot be selected yet (its dialog is still opening) ignores
+                    // PerformClick, so it is tried again on the next tick.
+                    Button button = FindAll<Button>(form).FirstOrDefault(x => x.Text == buttonTexts[next] && x.CanSelect);
                     if (button != null)
                     {
                         prepare?.Invoke(form);
