@@ -1,6 +1,5 @@
 using SA_LTT.Info.FoupInfo;
 using SA_LTT.Module;
-using SA_LTT.Sequence;
 using SA_LTT.UserInfo;
 using System;
 using System.IO;

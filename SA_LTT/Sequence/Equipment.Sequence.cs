@@ -248,7 +248,7 @@ namespace SA_LTT
                 // The UI recomputes the areas it is given on its own thread, so it gets a copy.
                 RecipeExcuted?.Invoke(recipe.Clone());
 
-                TeachData center = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.CENTER];
+                TeachData centerX = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.CENTER];
                 double centerY = powerPmac.m_AxisAllList[(int)PmacAxis.Yaxis].TeachList[(int)EnTeachData.CENTER].Position;
                 for (int index = 0; index < recipe.ProcessInfoList.Count; index++)
                 {
@@ -265,8 +265,8 @@ namespace SA_LTT
                     {
                         Pmc(PmcSteps.ProcessMove, () =>
                         {
-                            powerPmac.MoveAbs(PmacAxis.Xaxis, center.Position + point.X, center.Speed, center.Accel);
-                            powerPmac.MoveAbs(PmacAxis.Yaxis, centerY + point.Y, center.Speed, center.Accel);
+                            powerPmac.MoveAbs(PmacAxis.Xaxis, centerX.Position + point.X, centerX.Speed, centerX.Accel);
+                            powerPmac.MoveAbs(PmacAxis.Yaxis, centerY + point.Y, centerX.Speed, centerX.Accel);
                         }, () => chamber.IsInposition, AlarmManager.StageMoveTimeout);
                     }
                     Pmc(PmcSteps.LaserOff, scanner.LaserOff, () => true, 0);
