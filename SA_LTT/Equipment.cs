@@ -36,7 +36,7 @@ namespace SA_LTT
         public VisionControl visionControl;
 
         private readonly UserManager _userManager;
-        private readonly Timer _lampTimer;
+        private readonly Timer _timer;
 
         public event UserChangedEvent UserChanged;
 
@@ -103,7 +103,11 @@ namespace SA_LTT
             visionControl = new VisionControl();
 
             alarmManager.Occurred += AlarmManager_Occurred;
-            _lampTimer = new Timer(x => UpdateTowerLamp(), null, 0, 100);
+            _timer = new Timer(x =>
+            {
+                UpdateTowerLamp();
+                CheckAutoRun();
+            }, null, 0, 100);
         }
 
         private void AlarmManager_Occurred(Alarm.Alarm occurredAlarm)
@@ -193,8 +197,8 @@ namespace SA_LTT
             {
                 return;
             }
+            _timer.Dispose();
             StopSequence();
-            _lampTimer.Dispose();
             scanner.LaserOff();
             foreach (IDisposable module in new IDisposable[] { crevis, powerPmac, attenuator, powerMeter, robot })
             {

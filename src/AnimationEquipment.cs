@@ -61,6 +61,8 @@ namespace SA_LTT_UI
         private double _motorX;
         private double _motorY;
         private double _motorT;
+        private double _stageCenterX;
+        private double _stageCenterY;
         private double _robotArm;
         private double _robotAngle;
         private double _robotZ;
@@ -213,6 +215,15 @@ namespace SA_LTT_UI
         public void SetMotorPositionT(double position)
         {
             SetValue(ref _motorT, position);
+        }
+
+        /// <summary>
+        /// The stage's CENTER teach position (mm), where the chuck draws in the middle.
+        /// </summary>
+        public void SetStageCenter(double x, double y)
+        {
+            SetValue(ref _stageCenterX, x);
+            SetValue(ref _stageCenterY, y);
         }
 
         public void SetRobotPositionArm(double position)
@@ -434,10 +445,10 @@ namespace SA_LTT_UI
             g.DrawRectangle(Pens.DimGray, GateRect.X, GateRect.Y, GateRect.Width, GateRect.Height);
             g.DrawString(_chamberGateClosed ? "Gate Close" : "Gate Open", font, Brushes.Black, GateRect.X - 50, GateRect.Bottom + 2);
 
-            // The stage moves the chuck by X/Y (mm, drawn at a third of their size and at most
-            // 45 away from the middle) and turns it by T (degrees).
-            float dx = (float)Math.Max(-45, Math.Min(45, _motorX / 3));
-            float dy = (float)Math.Max(-45, Math.Min(45, _motorY / 3));
+            // The stage moves the chuck by X/Y away from its CENTER teach position (mm, drawn at a
+            // quarter of their size and at most 45 away from the middle) and turns it by T (degrees).
+            float dx = (float)Math.Max(-45, Math.Min(45, (_motorX - _stageCenterX) / 4));
+            float dy = (float)Math.Max(-45, Math.Min(45, (_motorY - _stageCenterY) / 4));
             PointF chuck = new PointF(StageCenter.X + dx, StageCenter.Y - dy);
             g.FillEllipse(Brushes.Silver, CircleBounds(chuck, ChuckRadius));
             g.DrawEllipse(Pens.DimGray, CircleBounds(chuck, ChuckRadius));

@@ -23,6 +23,7 @@ namespace SA_LTT
         private Thread _sequenceThread;
         private volatile bool _stopRequested;
         private readonly SequenceTimer _tactTimer = new SequenceTimer();
+        private readonly object _startLock = new object();
 
         private event RecipeExcuteEvent RecipeExcuted;
         private event ProcessInfoExcuteEvent ProcessInfoExcuted;
@@ -59,17 +60,39 @@ namespace SA_LTT
         /// </summary>
         public bool ProcessStart()
         {
-            if (IsAlarmOccurred || EquipmentMode != EquipmentMode.Auto || ProcessStatus == ProcessStatus.Execute)
+            // Run and the auto run's timer may start at the same time; only one starts the sequence.
+            lock (_startLock)
             {
-                return false;
+                if (IsAlarmOccurred || EquipmentMode != EquipmentMode.Auto || ProcessStatus == ProcessStatus.Execute)
+                {
+                    return false;
+                }
+                bool isIdle = ProcessStatus == ProcessStatus.Idle;
+                ProcessStatus = ProcessStatus.Execute;
+                if (isIdle)
+                {
+                    StartSequence(RunProcess);
+                }
+                return true;
             }
-            bool isIdle = ProcessStatus == ProcessStatus.Idle;
-            ProcessStatus = ProcessStatus.Execute;
-            if (isIdle)
+        }
+
+        /// <summary>
+        /// With AutoRun set and RunStop not, an Idle equipment with no alarm listed starts a run
+        /// as soon as a port is Ready with a foup recipe.
+        /// </summary>
+        private void CheckAutoRun()
+        {
+            if (IsAutoRun && !IsRunStop && ProcessStatus == ProcessStatus.Idle && alarmManager.OccurredAlarms.Count == 0 &&
+                (IsReadyToRun(port1Foup) || IsReadyToRun(port2Foup)))
             {
-                StartSequence(RunProcess);
+                ProcessStart();
             }
-            return true;
+        }
+
+        private static bool IsReadyToRun(FoupInfo foup)
+        {
+            return foup.status == FoupStatus.Ready && foup.foupRecipe.Name != null;
         }
 
         /// <summary>
@@ -151,14 +174,14 @@ namespace SA_LTT
 
         /// <summary>
         /// Every slot of each Ready port with a foup recipe, in slot order, goes to the chamber
-        /// and back.
+        /// and back. With RunStop set, the run ends after the foup it is working on.
         /// </summary>
         private void RunProcess()
         {
             foreach (int port in new[] { 1, 2 })
             {
                 FoupInfo foup = port == 1 ? port1Foup : port2Foup;
-                if (foup.status != FoupStatus.Ready || foup.foupRecipe.Name == null)
+                if (!IsReadyToRun(foup))
                 {
                     continue;
                 }
@@ -174,6 +197,10 @@ namespace SA_LTT
                     }
                 }
                 foup.status = FoupStatus.Complete;
+                if (IsRunStop)
+                {
+                    break;
+                }
             }
         }
 
@@ -249,7 +276,7 @@ namespace SA_LTT
                 RecipeExcuted?.Invoke(recipe.Clone());
 
                 TeachData centerX = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.CENTER];
-                double centerY = powerPmac.m_AxisAllList[(int)PmacAxis.Yaxis].TeachList[(int)EnTeachData.CENTER].Position;
+                TeachData centerY = powerPmac.m_AxisAllList[(int)PmacAxis.Yaxis].TeachList[(int)EnTeachData.CENTER];
                 for (int index = 0; index < recipe.ProcessInfoList.Count; index++)
                 {
                     ProcessInfo info = recipe.ProcessInfoList[index];
@@ -266,7 +293,7 @@ namespace SA_LTT
                         Pmc(PmcSteps.ProcessMove, () =>
                         {
                             powerPmac.MoveAbs(PmacAxis.Xaxis, centerX.Position + point.X, centerX.Speed, centerX.Accel);
-                            powerPmac.MoveAbs(PmacAxis.Yaxis, centerY + point.Y, centerX.Speed, centerX.Accel);
+                            powerPmac.MoveAbs(PmacAxis.Yaxis, centerY.Position + point.Y, centerY.Speed, centerY.Accel);
                         }, () => chamber.IsInposition, AlarmManager.StageMoveTimeout);
                     }
                     Pmc(PmcSteps.LaserOff, scanner.LaserOff, () => true, 0);

@@ -367,6 +367,8 @@ namespace SA_LTT_UI.Screen
             _animationEquipment.SetMotorPositionX(_mainFrame.equipment.powerPmac.GetAxisActualPos(PmacAxis.Xaxis));
             _animationEquipment.SetMotorPositionY(_mainFrame.equipment.powerPmac.GetAxisActualPos(PmacAxis.Yaxis));
             _animationEquipment.SetMotorPositionT(_mainFrame.equipment.powerPmac.GetAxisActualPos(PmacAxis.Theta));
+            _animationEquipment.SetStageCenter(_mainFrame.equipment.powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.CENTER].Position,
+                _mainFrame.equipment.powerPmac.m_AxisAllList[(int)PmacAxis.Yaxis].TeachList[(int)EnTeachData.CENTER].Position);
 
             _animationEquipment.SetRobotPositionArm(_mainFrame.equipment.robot.PositionR);
             _animationEquipment.SetRobotPositionAngle(_mainFrame.equipment.robot.PositionT);

@@ -1079,7 +1079,7 @@ namespace SA_LTT_UI.Screen
             this.button1.TabIndex = 116;
             this.button1.Text = "Refresh";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += (sender, e) => RefreshFoupRecipes();
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // lv_Recipes
             // 

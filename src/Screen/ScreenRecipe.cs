@@ -298,6 +298,11 @@ namespace SA_LTT_UI.Screen
         {
             RefreshRecipes();
         }
+        /// <summary> FoupRecipeList 새로고침 버튼 기능 </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            RefreshFoupRecipes();
+        }
         /// <summary> Recipe 생성 버튼 기능 </summary>
         private void btn_Create_Click(object sender, EventArgs e)
         {

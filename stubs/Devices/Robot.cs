@@ -33,7 +33,7 @@ namespace SA_LTT.Module
         /// <summary>
         /// Per station: turn (°), arm extension (mm) and Z height (mm) of slot 1.
         /// </summary>
-        private static readonly double[] StationAngle = { -30, 30, 90, 180 };
+        private static readonly double[] StationAngle = { 150, 210, 60, 0 };
         private static readonly double[] StationReach = { 300, 300, 250, 350 };
         private static readonly double[] StationHeight = { 20, 20, 100, 120 };
 
@@ -55,7 +55,7 @@ namespace SA_LTT.Module
         public double PositionR { get; private set; }
 
         /// <summary>
-        /// Turn (°): Port1 -30, Port2 30, Aligner 90, Chamber 180.
+        /// Turn (°, 0 toward the chamber, counter-clockwise): Port1 150, Port2 210, Aligner 60, Chamber 0.
         /// </summary>
         public double PositionT { get; private set; }
 

@@ -158,22 +158,34 @@ namespace SA_LTT.Tests
         }
 
         [Fact]
-        public void RunStopAndAutoRunButtonsToggleTheirFlags()
+        public void RunStopEndsTheRunAfterItsFoupAndAutoRunStartsAPortMadeReady()
         {
-            Ui.Run(frame =>
+            RunWithPort1(frame =>
             {
-                Click(frame, "cb_RunStop");
-                Click(frame, "cb_AutoRun");
-                Assert.True(frame.equipment.IsRunStop);
-                Assert.True(frame.equipment.IsAutoRun);
-                Assert.True(Ui.Field<CheckBox>(frame.screenMain, "cb_RunStop_X").Checked);
+                Equipment equipment = frame.equipment;
+                LabelControl port1 = Ui.Field<LabelControl>(frame.screenMain, "tb_Port1Status");
+                equipment.port1Foup.foupRecipe.RecipeNames[2] = null;
+                equipment.port2Foup.foupRecipe = new FoupRecipe { Name = "RunStopFoup" };
+                equipment.port2Foup.foupRecipe.RecipeNames[0] = "SequenceRecipe";
+                equipment.port2Foup.status = FoupStatus.Ready;
 
                 Click(frame, "cb_RunStop");
-                Assert.False(frame.equipment.IsRunStop);
-                Assert.True(frame.equipment.IsAutoRun);
+                Ui.Answer("Yes");
+                Click(frame, "btn_Start");
+                Assert.True(Ui.WaitUntil(() => equipment.port1Foup.status == FoupStatus.Complete && equipment.ProcessStatus == ProcessStatus.Idle, 60000));
+                Assert.Equal(FoupStatus.Ready, equipment.port2Foup.status);
+                Assert.Equal(WaferInfo.WaferStatus.Empty, equipment.waferInfoManager.GetWaferInfo(WaferNumbers.Port2Slot1).IsStatus);
+
+                Click(frame, "cb_RunStop");
+                equipment.port2Foup.status = FoupStatus.Empty;
                 Click(frame, "cb_AutoRun");
-                Assert.False(frame.equipment.IsAutoRun);
-                Assert.False(Ui.Field<CheckBox>(frame.screenMain, "cb_AutoRun_X").Checked);
+                Ui.Pump(500);
+                Assert.Equal(ProcessStatus.Idle, equipment.ProcessStatus);
+                Ui.Invoke(frame.screenMain, "tb_Port1Status_DoubleClick", port1);
+                Assert.True(Ui.WaitUntil(() => equipment.ProcessStatus == ProcessStatus.Execute));
+                Assert.True(Ui.WaitUntil(() => equipment.port1Foup.status == FoupStatus.Complete && equipment.ProcessStatus == ProcessStatus.Idle, 60000));
+                Click(frame, "cb_AutoRun");
+                Assert.False(equipment.IsAutoRun);
             });
         }
 

@@ -43,6 +43,14 @@ namespace SA_LTT.Info.RecipeInfo
         }
 
         /// <summary>
+        /// The name, as the button log prints a recipe.
+        /// </summary>
+        public override string ToString()
+        {
+            return Name;
+        }
+
+        /// <summary>
         /// True when both hold the same values, the process areas compared one by one.
         /// </summary>
         public static bool IsEquals(Recipe a, Recipe b)
