@@ -35,7 +35,7 @@ namespace SA_LTT
     }
 
     /// <summary>
-    /// Reads and saves the settings of Data/Setting.xml beside the executable.
+    /// Reads the settings of Data/Setting.xml beside the executable.
     /// </summary>
     public class SettingParameterManager
     {
@@ -58,14 +58,6 @@ namespace SA_LTT
             using (FileStream stream = File.OpenRead(FilePath))
             {
                 SettingParameter = (SettingParameter)new XmlSerializer(typeof(SettingParameter)).Deserialize(stream);
-            }
-        }
-
-        public void Save()
-        {
-            using (FileStream stream = File.Create(FilePath))
-            {
-                new XmlSerializer(typeof(SettingParameter)).Serialize(stream, SettingParameter);
             }
         }
     }

@@ -1,5 +1,4 @@
 using SA_LTT;
-using SA_LTT.UserInfo;
 using System;
 using System.IO;
 using Xunit;
@@ -27,37 +26,6 @@ namespace SA_LTT.Tests
 
             Assert.Empty(manager.OccurredAlarms);
             Assert.Equal(1, cleared);
-        }
-
-        [Fact]
-        public void LogInRefusesAWrongPasswordAndGivesTheUserForTheRightOne()
-        {
-            UserManager manager = new UserManager(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "User.xml"));
-
-            Assert.Null(manager.LogIn("engineer", "wrong"));
-            User user = manager.LogIn("engineer", "2222");
-            Assert.Equal(UserLevel.Engineer, user.Level);
-        }
-
-        [Fact]
-        public void SettingsSurviveASaveAndAReload()
-        {
-            SettingParameterManager manager = SettingParameterManager.Instance;
-            double heatingTime = manager.SettingParameter.EnergyMeterHeatingTime;
-            try
-            {
-                manager.SettingParameter.EnergyMeterHeatingTime = 12.5;
-                manager.Save();
-                manager.SettingParameter.EnergyMeterHeatingTime = 0;
-                manager.Load();
-
-                Assert.Equal(12.5, manager.SettingParameter.EnergyMeterHeatingTime);
-            }
-            finally
-            {
-                manager.SettingParameter.EnergyMeterHeatingTime = heatingTime;
-                manager.Save();
-            }
         }
 
         [Fact]

@@ -89,6 +89,10 @@ namespace SA_LTT.Tests
                 Assert.False(frame.loginViewer.Visible);
                 Assert.Equal("Engineer", Ui.Field<Label>(frame, "lb_UserId").Text);
                 Assert.Equal("Engineer", Ui.Field<Label>(frame, "lb_UserLevel").Text);
+
+                Ui.Field<Button>(frame, "btn_LogOut").PerformClick();
+                Assert.Equal("Operator", Ui.Field<Label>(frame, "lb_UserLevel").Text);
+                Assert.Equal("", Ui.Field<Label>(frame, "lb_UserId").Text);
             });
         }
 

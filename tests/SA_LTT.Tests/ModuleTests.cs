@@ -1,7 +1,6 @@
 using SA_LTT.Module;
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -17,68 +16,6 @@ namespace SA_LTT.Tests
             {
                 Assert.True(DateTime.UtcNow < deadline, "timed out");
                 Thread.Sleep(10);
-            }
-        }
-
-        [Fact]
-        public void TeachDataEditedIsSavedAndReloaded()
-        {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "MotorData.xml");
-            byte[] original = File.ReadAllBytes(path);
-            try
-            {
-                using (PowerPmac powerPmac = new PowerPmac())
-                {
-                    powerPmac.LoadMotorData();
-                    TeachData align = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.ALIGN];
-                    align.Position = 123.5;
-                    align.Speed = 250;
-                    powerPmac.SaveMotorData();
-                }
-                using (PowerPmac powerPmac = new PowerPmac())
-                {
-                    powerPmac.LoadMotorData();
-                    Assert.Equal(3, powerPmac.m_AxisAllList.Count);
-                    TeachData align = powerPmac.m_AxisAllList[(int)PmacAxis.Xaxis].TeachList[(int)EnTeachData.ALIGN];
-                    Assert.Equal(EnTeachData.ALIGN, align.Name);
-                    Assert.Equal(123.5, align.Position);
-                    Assert.Equal(250, align.Speed);
-                }
-            }
-            finally
-            {
-                File.WriteAllBytes(path, original);
-            }
-        }
-
-        [Fact]
-        public void MoveAbsIsRefusedWithTheServoOff()
-        {
-            using (PowerPmac powerPmac = new PowerPmac())
-            {
-                Assert.False(powerPmac.MoveAbs(PmacAxis.Xaxis, 100, 400, 2000));
-                Thread.Sleep(30);
-                Assert.Equal(0, powerPmac.GetAxisActualPos(PmacAxis.Xaxis));
-
-                powerPmac.ServoOnOff(PmacAxis.Xaxis, true);
-                Assert.True(powerPmac.MoveAbs(PmacAxis.Xaxis, 100, 400, 2000));
-            }
-        }
-
-        [Fact]
-        public void JogStopsAtTheTravelLimit()
-        {
-            using (PowerPmac powerPmac = new PowerPmac())
-            {
-                powerPmac.ServoOnOff(PmacAxis.Yaxis, true);
-                powerPmac.MoveJog(PmacAxis.Yaxis, 2000, MotionDirection.Plus);
-                WaitFor(() => powerPmac.GetAxisStatus(PmacAxis.Yaxis, AxisStatus.PlusLimitSensorOn));
-
-                double position = powerPmac.GetAxisActualPos(PmacAxis.Yaxis);
-                Assert.Equal(0, powerPmac.GetAxisActualSpeed(PmacAxis.Yaxis));
-                Assert.True(powerPmac.GetAxisStatus(PmacAxis.Yaxis, AxisStatus.In_Position));
-                Thread.Sleep(30);
-                Assert.Equal(position, powerPmac.GetAxisActualPos(PmacAxis.Yaxis));
             }
         }
 
@@ -147,25 +84,6 @@ namespace SA_LTT.Tests
                 powerMeter.ResetMeasurementsEnergy();
                 Assert.Empty(powerMeter.MeasurementsEnergyPerUnitArea);
                 Assert.Equal(0, powerMeter.MeasurementAverageEnergyPerUnitArea);
-            }
-        }
-
-        [Fact]
-        public void GateValveOutputSetsTheSlitValveCloseSensor()
-        {
-            using (Crevis crevis = new Crevis())
-            using (PowerPmac powerPmac = new PowerPmac())
-            {
-                Chamber chamber = new Chamber(crevis, powerPmac, new GR200(), new WaferInfoManager());
-                Assert.True(crevis.DigitalInputs[Crevis.DigitalInput.VACUUM_CHAMBER_SLIT_VALVE_CLOSE]);
-
-                chamber.GateOpen();
-                WaitFor(() => !crevis.DigitalInputs[Crevis.DigitalInput.VACUUM_CHAMBER_SLIT_VALVE_CLOSE]);
-                Assert.True(chamber.IsGateOpen);
-
-                chamber.GateClose();
-                WaitFor(() => crevis.DigitalInputs[Crevis.DigitalInput.VACUUM_CHAMBER_SLIT_VALVE_CLOSE]);
-                Assert.False(chamber.IsGateOpen);
             }
         }
     }

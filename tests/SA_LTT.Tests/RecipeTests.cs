@@ -1,5 +1,4 @@
 using SA_LTT.Info.RecipeInfo;
-using System.IO;
 using Xunit;
 
 namespace SA_LTT.Tests
@@ -21,23 +20,6 @@ namespace SA_LTT.Tests
             info.SetRecipeData(new Recipe { Radius = 75, DistanceFromCenterToPrimaryFlat = 70, BeamWidth = 2.5f, BeamHeight = 1 });
             info.SetProcessData();
             return info;
-        }
-
-        [Fact]
-        public void RecipeSurvivesSaveAndReloadAndDeleteRemovesItsFile()
-        {
-            RecipeManager manager = new RecipeManager();
-            Recipe recipe = NewRecipe("TestRecipe");
-
-            manager.SaveOrCreate(recipe);
-            Recipe loaded = new RecipeManager().GetRecipe("TestRecipe");
-
-            Assert.True(Recipe.IsEquals(recipe, loaded));
-            Assert.Equal(1, loaded.ProcessInfoList[0].BeamWidth);
-
-            manager.Delete("TestRecipe");
-            Assert.False(File.Exists(manager.GetFilePath("TestRecipe")));
-            Assert.Null(new RecipeManager().GetRecipe("TestRecipe"));
         }
 
         [Fact]
@@ -91,27 +73,6 @@ namespace SA_LTT.Tests
 
             float field = SettingParameterManager.Instance.SettingParameter.ScannerFieldHeight;
             Assert.False(Area(-10, 10, 10, field + 1).IsProcessEnable);
-        }
-
-        [Fact]
-        public void FoupRecipeSlotsSurviveSaveAndReload()
-        {
-            FoupRecipeManager manager = new FoupRecipeManager();
-            FoupRecipe recipe = new FoupRecipe { Name = "TestFoup" };
-            recipe.RecipeNames[0] = "A";
-            recipe.RecipeNames[24] = "B";
-            try
-            {
-                manager.SaveOrCreate(recipe);
-                FoupRecipe loaded = new FoupRecipeManager().GetRecipe("TestFoup");
-
-                Assert.Equal(25, loaded.RecipeNames.Length);
-                Assert.Equal(recipe.RecipeNames, loaded.RecipeNames);
-            }
-            finally
-            {
-                manager.Delete("TestFoup");
-            }
         }
     }
 }

@@ -64,6 +64,7 @@ namespace SA_LTT.Tests
                 Click(frame, "btn_Start");
                 Assert.Equal(2, dialogs);
                 Assert.Equal(ProcessStatus.Idle, frame.equipment.ProcessStatus);
+                Assert.False(frame.equipment.ProcessStart());
                 frame.equipment.alarmManager.Clear();
 
                 // A closed shutter is a warning that stops the start on No.
@@ -112,6 +113,7 @@ namespace SA_LTT.Tests
                 Assert.Equal(2, dialogs);
                 Assert.Equal(ProcessStatus.Execute, frame.equipment.ProcessStatus);
 
+                Assert.True(Ui.WaitUntil(() => frame.equipment.PmcStep == PmcSteps.ProcessMove));
                 Click(frame, "btn_Pause");
                 Assert.True(Ui.WaitUntil(() => FrameText(frame, "lb_ProcessStatus") == "Pause"));
                 Ui.Pump(1000);
@@ -119,6 +121,7 @@ namespace SA_LTT.Tests
                 Ui.Pump(500);
                 Assert.Equal(held, frame.equipment.TmcStep);
                 Assert.Equal(held.ToString(), Ui.Field<Control>(frame.screenMain, "tb_PmcSequence").Text);
+                Assert.True(frame.equipment.scanner.IsLaserOn);
 
                 Ui.Answer("No");
                 Click(frame, "btn_Stop");
@@ -127,6 +130,8 @@ namespace SA_LTT.Tests
                 Ui.Answer("Yes");
                 Click(frame, "btn_Stop");
                 Assert.Equal(TmcSteps.Idle, frame.equipment.TmcStep);
+                Assert.Equal(PmcSteps.Idle, frame.equipment.PmcStep);
+                Assert.False(frame.equipment.scanner.IsLaserOn);
                 Assert.True(Ui.WaitUntil(() => FrameText(frame, "lb_ProcessStatus") == "Idle"));
             });
         }
@@ -150,6 +155,7 @@ namespace SA_LTT.Tests
 
                 frame.equipment.ProcessStart();
                 frame.equipment.ProcessPause();
+                Assert.False(frame.equipment.ChangeMode(EquipmentMode.Maintenance));
                 Click(frame, "cb_Maint");
                 Assert.Contains("Process status가 Idle이 아닙니다.", Ui.TakePadMessages());
                 Assert.Equal(EquipmentMode.Auto, frame.equipment.EquipmentMode);
