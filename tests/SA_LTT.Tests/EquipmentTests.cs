@@ -1,29 +1,12 @@
 using SA_LTT.Info.FoupInfo;
 using SA_LTT.Info.RecipeInfo;
 using SA_LTT.Module;
-using System;
-using System.Diagnostics;
-using System.Threading;
 using Xunit;
 
 namespace SA_LTT.Tests
 {
     public class EquipmentTests
     {
-        internal static bool WaitUntil(Func<bool> condition, int milliseconds = 20000)
-        {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (!condition())
-            {
-                if (stopwatch.ElapsedMilliseconds > milliseconds)
-                {
-                    return false;
-                }
-                Thread.Sleep(10);
-            }
-            return true;
-        }
-
         /// <summary>
         /// Port 1 Ready with a foup recipe naming a two-area recipe for slots 1 and 3.
         /// </summary>
@@ -50,7 +33,7 @@ namespace SA_LTT.Tests
 
                 equipment.ProcessStart();
 
-                Assert.True(WaitUntil(() => equipment.ProcessStatus == ProcessStatus.Pause));
+                ModuleTests.WaitFor(() => equipment.ProcessStatus == ProcessStatus.Pause);
                 Assert.Equal(AlarmManager.RobotTimeout, equipment.alarmManager.OccurredAlarms[0].Code);
                 Assert.True(equipment.crevis.DigitalOutputs[Crevis.DigitalOutput.DO4]);
                 equipment.ProcessStop();

@@ -9,7 +9,7 @@ namespace SA_LTT.Tests
 {
     public class ModuleTests
     {
-        private static void WaitFor(Func<bool> condition)
+        internal static void WaitFor(Func<bool> condition)
         {
             DateTime deadline = DateTime.UtcNow.AddSeconds(5);
             while (!condition())
