@@ -217,11 +217,14 @@ namespace SA_LTT_UI
 
         /// <summary>
         /// This is shared by every navigation radio button. It fires for each button whose Checked
-        /// state changes, so one click can run it more than once. Each run clears the panel and
-        /// adds the screen of whichever button is now checked.
+        /// state changes, so one click runs it twice. The run for the button being left returns at
+        /// once; the run for the button now checked clears the panel, logs it and adds its screen.
         /// </summary>
         private void rb_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked)
+                return;
+
             // Controls.Clear only detaches the screens without disposing them, so each screen
             // instance is reused and keeps its state between switches.
             pnl_Main.Controls.Clear();

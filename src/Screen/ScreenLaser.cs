@@ -55,6 +55,12 @@ namespace SA_LTT_UI.Screen
             t_EnergyMeasurement.Start();
         }
 
+        /// <summary>
+        /// Set while a pass of the sequence is queued or running on the UI thread, so only one is
+        /// queued at a time, also while a pass shows a message box.
+        /// </summary>
+        private bool _isSequencePassQueued = false;
+
         private void EnergyMeasurement()
         {
             // This loop exits only once the main frame is disposed. The thread is a foreground
@@ -65,10 +71,18 @@ namespace SA_LTT_UI.Screen
                 // apart.
                 Thread.Sleep(100);
 
-                if (CheckEnergyMeasurementInterlock())
+                // The steps set the labels and the buttons set the step, so each pass runs on the
+                // UI thread, once the screen's window exists.
+                if (_isSequencePassQueued || !this.IsHandleCreated)
                     continue;
 
-                EnergyMeasurementSequence();
+                _isSequencePassQueued = true;
+                this.BeginInvoke(new MethodInvoker(() =>
+                {
+                    if (!CheckEnergyMeasurementInterlock())
+                        EnergyMeasurementSequence();
+                    _isSequencePassQueued = false;
+                }));
             }
         }
 
@@ -439,11 +453,12 @@ namespace SA_LTT_UI.Screen
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("저장하지 못했습니다. \r\n" + ex.Message, "확인", MessageBoxButtons.OK);
                 }
             }
+            dlg.Dispose();
         }
         #endregion
     }

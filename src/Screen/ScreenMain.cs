@@ -631,8 +631,8 @@ namespace SA_LTT_UI.Screen
                 if (cb_Maint_X.Checked == true)
                 {
                     // Maintenance can be entered only from Auto, and only if ChangeMode succeeds.
-                    // On any failure the box is unchecked again. Setting Checked here can raise
-                    // this handler again if the value actually changes.
+                    // On any failure the box goes back to the current mode. Setting Checked here
+                    // raises this handler once more, which then finds the box matching the mode.
                     if (_mainFrame.equipment.EquipmentMode == EquipmentMode.Auto && _mainFrame.equipment.ChangeMode(EquipmentMode.Maintenance) == true)
                     {
                         EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((Control)sender).Text + " true");
@@ -641,13 +641,13 @@ namespace SA_LTT_UI.Screen
                     }
                     else
                     {
-                        cb_Maint_X.Checked = false;
+                        cb_Maint_X.Checked = _mainFrame.equipment.EquipmentMode == EquipmentMode.Maintenance;
                     }
                 }
                 else
                 {
                     // The reverse rule applies: Auto is entered only from Maintenance with
-                    // ChangeMode succeeding. Otherwise the box goes back to checked.
+                    // ChangeMode succeeding. Otherwise the box goes back to the current mode.
                     if (_mainFrame.equipment.EquipmentMode == EquipmentMode.Maintenance && _mainFrame.equipment.ChangeMode(EquipmentMode.Auto) == true)
                     {
                         EquipmentLogManager.Instance.WriteButtonLog(this.Name + " : " + ((Control)sender).Text + " false");
@@ -655,7 +655,7 @@ namespace SA_LTT_UI.Screen
                     }
                     else
                     {
-                        cb_Maint_X.Checked = true;
+                        cb_Maint_X.Checked = _mainFrame.equipment.EquipmentMode == EquipmentMode.Maintenance;
                     }
                 }
             }

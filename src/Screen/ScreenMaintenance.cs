@@ -19,10 +19,13 @@ namespace SA_LTT_UI.Screen
 
         /// <summary>
         /// All five buttons share this handler, and it runs for each one whose Checked changes. One
-        /// switch can run it twice; each run shows the view of whichever button is checked now.
+        /// switch runs it twice; only the run for the button checked now logs it and shows its view.
         /// </summary>
         private void rb_IO_CheckedChanged(object sender, EventArgs e)
         {
+            if (!((RadioButton)sender).Checked)
+                return;
+
             // Clearing first keeps exactly one view in the panel. The views belong to _mainFrame
             // and are reused.
             pnl_Main.Controls.Clear();

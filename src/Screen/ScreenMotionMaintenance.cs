@@ -113,8 +113,10 @@ namespace SA_LTT_UI.Screen
 
             ImageList imageList = new ImageList();
             // The row height of a details ListView follows the SmallImageList image height, so
-            // this 1×20 list sets 20-pixel rows without showing an image.
+            // this 1×20 list sets 20-pixel rows without showing an image. The list of the last
+            // call is disposed.
             imageList.ImageSize = new Size(1, 20);
+            ListView_AxisPosList.SmallImageList?.Dispose();
             ListView_AxisPosList.SmallImageList = imageList;
 
             ListView_AxisPosList.Items.Clear();
@@ -210,14 +212,15 @@ namespace SA_LTT_UI.Screen
             {
                 // Worker-thread side of the handshake. The first caller sets updateUIlockcheck and
                 // queues one UI pass. A later caller that finds the flag set waits on the monitor,
-                // which releases the lock, until that pass pulses. This keeps at most one update
-                // queued on the UI thread, even if painting takes longer than the 500 ms tick.
+                // which releases the lock, until that pass pulses or a second has passed (a pass
+                // that never runs, as when the window closes, then cannot hold it for good). This
+                // keeps at most one update queued on the UI thread while passes keep up.
                 if (this.InvokeRequired)
                 {
                     lock (updateUIlock)
                     {
                         if (updateUIlockcheck)
-                            System.Threading.Monitor.Wait(updateUIlock);
+                            System.Threading.Monitor.Wait(updateUIlock, 1000);
                         else
                             updateUIlockcheck = true;
                     }
@@ -784,6 +787,7 @@ namespace SA_LTT_UI.Screen
 
                 if (nPlcAxis % 3 == 1)
                 {
+                    if (backBr != null) backBr.Dispose();
                     if (foreBr != null) foreBr.Dispose();
 
                     if (e.Item.Selected)
@@ -799,6 +803,7 @@ namespace SA_LTT_UI.Screen
                 }
                 else if (nPlcAxis % 3 == 2)
                 {
+                    if (backBr != null) backBr.Dispose();
                     if (foreBr != null) foreBr.Dispose();
 
                     if (e.Item.Selected)
@@ -815,6 +820,7 @@ namespace SA_LTT_UI.Screen
                 else
                 {
 
+                    if (backBr != null) backBr.Dispose();
                     if (foreBr != null) foreBr.Dispose();
 
                     if (e.Item.Selected)
@@ -837,6 +843,7 @@ namespace SA_LTT_UI.Screen
                 strFormat.Alignment = StringAlignment.Center;
                 strFormat.LineAlignment = StringAlignment.Center;
                 graphics.DrawString(e.SubItem.Text, list.Font, foreBr, rec, strFormat);
+                strFormat.Dispose();
 
                 // Brushes are created for each sub-item paint, so they are disposed here once
                 // drawing is done.

@@ -201,14 +201,18 @@ namespace SA_LTT_UI.Viewer
             }
         }
         /// <summary>
-        /// Every close request is cancelled and the form is only hidden. The same instance, with
+        /// The user's close is cancelled and the form is only hidden. The same instance, with
         /// its caches, is reused when shown again, and since hiding does not stop the timer,
-        /// polling goes on while the form is not visible.
+        /// polling goes on while the form is not visible. A close for any other reason
+        /// (application exit, Windows shutdown) is let through.
         /// </summary>
         private void ChamberViewer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            this.Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
 
         /// <summary>
@@ -237,6 +241,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.ChuckVacuumOn();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_VacuumOff_Click(object sender, EventArgs e)
@@ -253,6 +258,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.ChuckVacuumOff();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_LiftPinUp_Click(object sender, EventArgs e)
@@ -269,6 +275,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.LiftPinUp();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_LiftPinDown_Click(object sender, EventArgs e)
@@ -285,6 +292,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.LiftPinDown();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_GateOpen_Click(object sender, EventArgs e)
@@ -301,6 +309,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.GateOpen();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_GateClose_Click(object sender, EventArgs e)
@@ -318,6 +327,7 @@ namespace SA_LTT_UI.Viewer
                 _mainFrame.equipment.chamber.GateClose();
             }
 
+            ctrl1.Dispose();
         }
 
         private void btn_N2ChamberValveOpen_Click(object sender, EventArgs e)
@@ -334,6 +344,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.N2ChamberValveOn();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_N2ChamberValveClose_Click(object sender, EventArgs e)
@@ -350,6 +361,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.N2ChamberValveOff();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_N2MFCValveOpen_Click(object sender, EventArgs e)
@@ -364,6 +376,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.N2MFCValveOn();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_N2MFCValveClose_Click(object sender, EventArgs e)
@@ -378,6 +391,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.N2MFCValveOff();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_ByPassValveOpen_Click(object sender, EventArgs e)
@@ -392,6 +406,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.ByPassValveOn();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_ByPassValveClose_Click(object sender, EventArgs e)
@@ -406,6 +421,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.ByPassValveOff();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_AirBlowOpen_Click(object sender, EventArgs e)
@@ -420,6 +436,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.AirBlowOn();
             }
+            ctrl1.Dispose();
         }
 
         private void btn_AirBlowClose_Click(object sender, EventArgs e)
@@ -434,6 +451,7 @@ namespace SA_LTT_UI.Viewer
 
                 _mainFrame.equipment.chamber.AirBlowOff();
             }
+            ctrl1.Dispose();
         }
 
         private void tb_MFCSetPoint_Click(object sender, EventArgs e)

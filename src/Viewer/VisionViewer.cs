@@ -54,11 +54,12 @@ namespace SA_LTT_UI.Viewer
         private void UIUpdateTh()
         {
             // The loop ends only when equipment is disposed. Closing this form only hides it, so
-            // polling continues while it is hidden.
+            // polling continues while it is hidden. Until the form's window exists, InvokeRequired
+            // cannot tell this thread from the UI thread, so nothing is updated before then.
             while (_mainFrame.equipment.IsDisposed != true)
             {
                 Thread.Sleep(10);
-                if (!updateCheck)
+                if (!updateCheck && this.IsHandleCreated)
                 {
                     updateCheck = true;
                     UIUpdate();
@@ -107,10 +108,14 @@ namespace SA_LTT_UI.Viewer
 
         private void VisionViewer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancel and hide rather than dispose, so this instance and its polling thread can be
-            // reused when the form is shown again.
-            e.Cancel = true;
-            this.Hide();
+            // The user's close is cancelled and the form hidden rather than disposed, so this
+            // instance and its polling thread can be reused when the form is shown again. A close
+            // for any other reason (application exit, Windows shutdown) is let through.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
 
         private void btn_Close_Click(object sender, EventArgs e)

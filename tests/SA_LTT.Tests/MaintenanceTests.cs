@@ -271,6 +271,9 @@ namespace SA_LTT.Tests
                     ScreenLaser screen = ShowLaser(frame);
                     Equipment equipment = frame.equipment;
                     Func<string, Label> lamp = x => Ui.Field<Label>(screen, "lb_EnergyMeasurement" + x);
+                    int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                    bool offUiThread = false;
+                    lamp("LaserOn").BackColorChanged += (s, e) => offUiThread |= System.Threading.Thread.CurrentThread.ManagedThreadId != uiThread;
                     Enter(screen, "tb_SetEnergyMeasurementAttenuatorAngle", "30");
                     Click(screen, "btn_SetEnergyMeasurementAttenuatorAngle");
                     Assert.Equal("30.00", Ui.Field<TextBox>(screen, "tb_EnergyMeasurementAttenuatorAngle").Text);
@@ -301,6 +304,7 @@ namespace SA_LTT.Tests
                     Assert.True(Ui.WaitUntil(() => int.Parse(Ui.Field<TextBox>(screen, "tb_Count").Text) >= 3, 20000));
                     Click(screen, "btn_EnergyMeasurementStop");
                     Assert.True(Ui.WaitUntil(() => lamp("Complete").BackColor == Color.Lime && !equipment.scanner.IsLaserOn));
+                    Assert.False(offUiThread);
                 });
             }
             finally
@@ -326,21 +330,34 @@ namespace SA_LTT.Tests
                     string[] expected = meter.MeasurementsEnergyPerUnitArea.Select((x, i) => (i + 1) + "," + x).ToArray();
 
                     // Mono's save dialog: a ComboBox holds the file name, a Button saves.
-                    Timer timer = new Timer { Interval = 100 };
-                    timer.Tick += (s, e) =>
+                    Action save = () =>
                     {
-                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
-                        ComboBox name = dialog == null ? null : Ui.FindAll<ComboBox>(dialog).FirstOrDefault(x => x.Text == "EnergyMeasurementResult");
-                        if (name != null)
+                        Timer timer = new Timer { Interval = 100 };
+                        timer.Tick += (s, e) =>
                         {
-                            timer.Stop();
-                            name.Text = path;
-                            Ui.FindAll<Button>(dialog).First(x => x.Text == "Save").PerformClick();
-                        }
+                            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                            ComboBox name = dialog == null ? null : Ui.FindAll<ComboBox>(dialog).FirstOrDefault(x => x.Text == "EnergyMeasurementResult");
+                            if (name != null)
+                            {
+                                timer.Stop();
+                                name.Text = path;
+                                Ui.FindAll<Button>(dialog).First(x => x.Text == "Save").PerformClick();
+                            }
+                        };
+                        timer.Start();
+                        Click(ShowLaser(frame), "btn_EnergyMeasurementSave");
                     };
-                    timer.Start();
-                    Click(ShowLaser(frame), "btn_EnergyMeasurementSave");
+                    save();
                     Assert.Equal(expected, File.ReadAllLines(path));
+
+                    // A file that cannot be written is reported, not passed over.
+                    using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None))
+                    {
+                        int dialogs = 0;
+                        Ui.Answer(form => dialogs++, "OK", "OK");
+                        save();
+                        Assert.Equal(2, dialogs);
+                    }
                 });
             }
             finally

@@ -142,6 +142,13 @@ namespace SA_LTT.Tests
             RunWithPort1(frame =>
             {
                 CheckBox maint = Ui.Field<CheckBox>(frame.screenMain, "cb_Maint_X");
+                // Maintenance is entered only from Auto: in Teach the box stays as the mode is.
+                frame.equipment.ChangeMode(EquipmentMode.Teach);
+                Click(frame, "cb_Maint");
+                Assert.Equal(EquipmentMode.Teach, frame.equipment.EquipmentMode);
+                Assert.False(maint.Checked);
+                frame.equipment.ChangeMode(EquipmentMode.Auto);
+
                 Click(frame, "cb_Maint");
                 Assert.Equal(EquipmentMode.Maintenance, frame.equipment.EquipmentMode);
                 Assert.True(maint.Checked);

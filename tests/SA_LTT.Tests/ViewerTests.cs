@@ -248,6 +248,8 @@ namespace SA_LTT.Tests
             Ui.Run(frame =>
             {
                 VisionViewer viewer = frame.visionViewer;
+                // Its polling thread leaves the form alone until the form's window exists.
+                Assert.Equal("", Ui.Field<TextBox>(viewer, "tb_Ip").Text);
                 viewer.Show();
                 Assert.True(Ui.WaitUntil(() => Ui.Field<TextBox>(viewer, "tb_Ip").Text == "127.0.0.1" && IsLime(viewer, "btn_Connection")));
                 Assert.Equal("7000", Ui.Field<TextBox>(viewer, "tb_Port").Text);
