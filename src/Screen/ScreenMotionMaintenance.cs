@@ -123,25 +123,25 @@ namespace SA_LTT_UI.Screen
 
             // n numbers rows across all axes, with each axis's teach points kept together. For
             // example, with 2 points on the first axis, the second axis's first point is row
-            // "003". nPpsIndex restarts for each axis.
-            int n = 0; int nPpsIndex = 0;
+            // "003". nPosIndex restarts for each axis.
+            int n = 0; int nPosIndex = 0;
             for (int i = 0; i < _mainFrame.equipment.powerPmac.m_AxisAllList.Count; i++)
             {
-                nPpsIndex = 0;
-                for (; nPpsIndex < _mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList.Count; nPpsIndex++)
+                nPosIndex = 0;
+                for (; nPosIndex < _mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList.Count; nPosIndex++)
                 {
                     n++;
                     ListViewItem item = ListView_AxisPosList.Items.Add(n.ToString("000"));
                     item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].EnumAxisNo.ToString());
                     item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].Name);
-                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPpsIndex].Name.ToString());
+                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPosIndex].Name.ToString());
                     item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].AxisNo.ToString());
                     // Shown 1-based. The selection handler subtracts 1 to get back to the
                     // TeachList index.
-                    item.SubItems.Add(string.Format("{0}", nPpsIndex + 1));
-                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPpsIndex].Position.ToString());
-                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPpsIndex].Speed.ToString());
-                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPpsIndex].Accel.ToString());
+                    item.SubItems.Add(string.Format("{0}", nPosIndex + 1));
+                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPosIndex].Position.ToString());
+                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPosIndex].Speed.ToString());
+                    item.SubItems.Add(_mainFrame.equipment.powerPmac.m_AxisAllList[i].TeachList[nPosIndex].Accel.ToString());
                 }
             }
         }
@@ -753,7 +753,7 @@ namespace SA_LTT_UI.Screen
             int c = e.ColumnIndex;
 
             // e.DrawDefault -> ListviewItem 선택시 컬러 변경이 안됨, 튿어나옴 , false로 해줘서는 안됨
-            if (c == 0)
+            if (c == (int)List_Index.NO)
             {
                 e.DrawDefault = true;
             }
@@ -762,7 +762,7 @@ namespace SA_LTT_UI.Screen
                 // The row colour depends on EnumNo modulo 3: 1 is light green, 2 is light blue,
                 // and 0 is light yellow. For example, EnumNo 4 gives 4 % 3 = 1, so the row is
                 // light green. Selected rows get blue text on the same background.
-                int nPlcAxis = int.Parse(list.Items[i].SubItems[(int)List_Index.EnumNo].Text);
+                int nEnumAxisNo = int.Parse(list.Items[i].SubItems[(int)List_Index.EnumNo].Text);
 
                 Graphics graphics = e.Graphics;
 
@@ -785,7 +785,7 @@ namespace SA_LTT_UI.Screen
                     foreBr = new SolidBrush(SystemColors.HighlightText);
                 }
 
-                if (nPlcAxis % 3 == 1)
+                if (nEnumAxisNo % 3 == 1)
                 {
                     if (backBr != null) backBr.Dispose();
                     if (foreBr != null) foreBr.Dispose();
@@ -801,7 +801,7 @@ namespace SA_LTT_UI.Screen
                         foreBr = new SolidBrush(SystemColors.WindowText);
                     }
                 }
-                else if (nPlcAxis % 3 == 2)
+                else if (nEnumAxisNo % 3 == 2)
                 {
                     if (backBr != null) backBr.Dispose();
                     if (foreBr != null) foreBr.Dispose();
@@ -1178,11 +1178,9 @@ namespace SA_LTT_UI.Screen
 
         private bool MoveAbs(int nAxis, double dPos, double dSpeed, double dAcc)
         {
-            string sMsg = "";
-
             // The prompt names the target position. Confirming here is the only confirmation for
             // the "저장 위치 이동" button path.
-            sMsg = string.Format("{0}를 {1}로 절대 이동 하시겠습니까?", _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name, dPos);
+            string sMsg = string.Format("{0}를 {1}로 절대 이동 하시겠습니까?", _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name, dPos);
 
             if (MessageBox.Show(sMsg, "확인", MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
@@ -1191,35 +1189,20 @@ namespace SA_LTT_UI.Screen
                 return true; // No를 선택
             }
 
-            bool bRst = _mainFrame.equipment.powerPmac.MoveAbs((PmacAxis)m_nSelectAxis_Index, dPos, dSpeed, dAcc);
-            
-           
-                return bRst;
+            return _mainFrame.equipment.powerPmac.MoveAbs((PmacAxis)m_nSelectAxis_Index, dPos, dSpeed, dAcc);
         }
 
         private bool MoveRel(int nAxis, double dPos, double dSpeed, double dAcc)
         {
-            string sMsg = "";
-
             // The prompt shows the entry text as typed, before any sign change made by the caller.
-            sMsg = string.Format("{0}를 {1}만큼 상대 이동 하시겠습니까?", _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name, Set_Control_Pos.Text);
+            string sMsg = string.Format("{0}를 {1}만큼 상대 이동 하시겠습니까?", _mainFrame.equipment.powerPmac.m_AxisAllList[m_nSelectAxis_Index].Name, Set_Control_Pos.Text);
 
             if (MessageBox.Show(sMsg, "확인", MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 return true; // No를 선택
             }
 
-            bool bRst = _mainFrame.equipment.powerPmac.MoveRel((PmacAxis)m_nSelectAxis_Index, dPos, dSpeed, dAcc);
-
-         
-            if (bRst == false)
-                {
-                    return false;
-                }
-
-            
-
-            return bRst;
+            return _mainFrame.equipment.powerPmac.MoveRel((PmacAxis)m_nSelectAxis_Index, dPos, dSpeed, dAcc);
         }
 
         private void Set_Control_Acc_TextChanged(object sender, EventArgs e)
