@@ -22,7 +22,7 @@ namespace SA_LTT_UI.Viewer
 
             _mainFrame = mainFrame;
 
-            // Hosts the WPF ChamberStatus view, which is fed the gate state, wafer presence and
+            // Hosts the ChamberStatus view, which is fed the gate state, wafer presence and
             // wafer number on every tick.
             elementHost1.Child = _chamberStatus;
 
@@ -129,9 +129,9 @@ namespace SA_LTT_UI.Viewer
 
 
                 int nAxisStatusIndex = 0;
-                // Index i drives label column i+1. The designer heads those columns Y AXIS, X AXIS
-                // and T AXIS, so the cast (PmacAxis)i must follow that order for each reading to
-                // sit under the right heading.
+                // Index nPmacAxisIndex drives label column nPmacAxisIndex+1. The designer heads those
+                // columns Y AXIS, X AXIS and T AXIS, so the cast (PmacAxis)nPmacAxisIndex must follow
+                // that order for each reading to sit under the right heading.
                 for (int nPmacAxisIndex = 0; nPmacAxisIndex < 3; nPmacAxisIndex++)
                 {
                     nAxisStatusIndex = 0;
@@ -229,244 +229,244 @@ namespace SA_LTT_UI.Viewer
         /// </summary>
         private void btn_VacuumOn_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Chamber vacuum on");
+            pad.Setup(PadItem.Confirm, "Chamber vacuum on");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Vacuum On");
 
                 _mainFrame.equipment.chamber.ChuckVacuumOn();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_VacuumOff_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Chamber vacuum off");
+            pad.Setup(PadItem.Confirm, "Chamber vacuum off");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Vacuum Off");
 
                 _mainFrame.equipment.chamber.ChuckVacuumOff();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_LiftPinUp_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Lift pin up");
+            pad.Setup(PadItem.Confirm, "Lift pin up");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : LiftPin Up");
 
                 _mainFrame.equipment.chamber.LiftPinUp();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_LiftPinDown_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Lift pin down");
+            pad.Setup(PadItem.Confirm, "Lift pin down");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : LiftPin Down");
 
                 _mainFrame.equipment.chamber.LiftPinDown();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_GateOpen_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Chamber gate open");
+            pad.Setup(PadItem.Confirm, "Chamber gate open");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Gate Open");
 
                 _mainFrame.equipment.chamber.GateOpen();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_GateClose_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Chamber gate close");
+            pad.Setup(PadItem.Confirm, "Chamber gate close");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Gate Close");
 
                 _mainFrame.equipment.chamber.GateClose();
             }
 
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_N2ChamberValveOpen_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "N2 Chamber Valve Open");
+            pad.Setup(PadItem.Confirm, "N2 Chamber Valve Open");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : N2 Chamber Vale Open");
 
                 _mainFrame.equipment.chamber.N2ChamberValveOn();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_N2ChamberValveClose_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "N2 Chamber Valve Close");
+            pad.Setup(PadItem.Confirm, "N2 Chamber Valve Close");
 
-            ctrl1.ShowDialog();
+            pad.ShowDialog();
 
-            if (ctrl1.DialogResult == DialogResult.OK)
+            if (pad.DialogResult == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : N2 Chamber Vale Close");
 
                 _mainFrame.equipment.chamber.N2ChamberValveOff();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_N2MFCValveOpen_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "N2 MFC Valve Open");
+            pad.Setup(PadItem.Confirm, "N2 MFC Valve Open");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : N2 MFC Vale Open");
 
                 _mainFrame.equipment.chamber.N2MFCValveOn();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_N2MFCValveClose_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "N2 MFC Valve Close");
+            pad.Setup(PadItem.Confirm, "N2 MFC Valve Close");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : N2 MFC Vale Close");
 
                 _mainFrame.equipment.chamber.N2MFCValveOff();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_ByPassValveOpen_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "ByPass Valve Open");
+            pad.Setup(PadItem.Confirm, "ByPass Valve Open");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : By pass valve Open");
 
                 _mainFrame.equipment.chamber.ByPassValveOn();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_ByPassValveClose_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "ByPass Valve Close");
+            pad.Setup(PadItem.Confirm, "ByPass Valve Close");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : By pass valve Close");
 
                 _mainFrame.equipment.chamber.ByPassValveOff();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_AirBlowOpen_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Air Blow Open");
+            pad.Setup(PadItem.Confirm, "Air Blow Open");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Air Blow Open");
 
                 _mainFrame.equipment.chamber.AirBlowOn();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void btn_AirBlowClose_Click(object sender, EventArgs e)
         {
-            DigitalIoPad ctrl1 = new DigitalIoPad();
+            DigitalIoPad pad = new DigitalIoPad();
 
-            ctrl1.Setup(PadItem.Confirm, "Air Blow Close");
+            pad.Setup(PadItem.Confirm, "Air Blow Close");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 EquipmentLogManager.Instance.WriteButtonLog("ChamberViewer : Air Blow Close");
 
                 _mainFrame.equipment.chamber.AirBlowOff();
             }
-            ctrl1.Dispose();
+            pad.Dispose();
         }
 
         private void tb_MFCSetPoint_Click(object sender, EventArgs e)
         {
-            NumericPad ctrl1 = new NumericPad();
+            NumericPad pad = new NumericPad();
 
             // The pad is given "0" and "10" as its bounds, passed as strings.
-            ctrl1.Setup("0", "10");
+            pad.Setup("0", "10");
 
-            if (ctrl1.ShowDialog() == DialogResult.OK)
+            if (pad.ShowDialog() == DialogResult.OK)
             {
                 double data;
                 // Input that does not parse as a double is dropped without logging or sending
                 // anything. Parsing uses the current culture.
-                if (double.TryParse(ctrl1.GetValue(), out data))
+                if (double.TryParse(pad.GetValue(), out data))
                 {
                     EquipmentLogManager.Instance.WriteButtonLog(string.Format("ChamberViewer : MFC set {0}", data));
 
