@@ -31,7 +31,6 @@ namespace SA_LTT_UI
 
         private const float LayoutWidth = 726;
         private const float LayoutHeight = 407;
-        private const int SlotCount = 25;
 
         private static readonly RectangleF Port1Rect = new RectangleF(15, 30, 90, 160);
         private static readonly RectangleF Port2Rect = new RectangleF(15, 225, 90, 160);
@@ -344,8 +343,8 @@ namespace SA_LTT_UI
             g.DrawRectangle(Pens.DimGray, rect.X, rect.Y, rect.Width, rect.Height);
 
             // Slot 1 is at the bottom, as in the foup.
-            float pitch = (rect.Height - 10) / SlotCount;
-            for (int slot = 1; slot <= SlotCount; slot++)
+            float pitch = (rect.Height - 10) / WaferInfoManager.SlotCount;
+            for (int slot = 1; slot <= WaferInfoManager.SlotCount; slot++)
             {
                 float y = rect.Bottom - 5 - slot * pitch;
                 WaferInfo.WaferStatus status = GetWaferStatus(WaferInfoManager.GetSlotNumber(port, slot));
@@ -453,8 +452,7 @@ namespace SA_LTT_UI
             g.FillEllipse(Brushes.Silver, CircleBounds(chuck, ChuckRadius));
             g.DrawEllipse(Pens.DimGray, CircleBounds(chuck, ChuckRadius));
 
-            WaferInfo.WaferStatus status = GetWaferStatus(WaferInfoManager.WaferNumbers.Chamber);
-            DrawWafer(g, boldFont, chuck, ChuckRadius - 8, status, _chamberWaferNum);
+            DrawWafer(g, boldFont, chuck, ChuckRadius - 8, GetWaferStatus(WaferInfoManager.WaferNumbers.Chamber), _chamberWaferNum);
 
             double theta = _motorT * Math.PI / 180;
             using (Pen pen = new Pen(Color.DarkBlue, 2))

@@ -1,3 +1,4 @@
+using SA_LTT;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,8 +7,6 @@ namespace SA_LTT_UI.UserControls
     /// <summary> Foup의 25 Slot Mapping 그림: 빈 Slot만 그린다 (Slot 1이 아래). GDI+로 그린다. </summary>
     public class MappingData : UserControl
     {
-        private const int SlotCount = 25;
-
         public MappingData()
         {
             DoubleBuffered = true;
@@ -21,7 +20,7 @@ namespace SA_LTT_UI.UserControls
             base.OnPaint(e);
 
             Graphics g = e.Graphics;
-            float pitch = (ClientSize.Height - 4) / (float)SlotCount;
+            float pitch = (ClientSize.Height - 4) / (float)WaferInfoManager.SlotCount;
             float numberWidth = 28;
 
             using (Font font = new Font(Font.FontFamily, System.Math.Max(6f, System.Math.Min(8f, pitch * 0.6f))))
@@ -29,7 +28,7 @@ namespace SA_LTT_UI.UserControls
             {
                 format.Alignment = StringAlignment.Far;
                 format.LineAlignment = StringAlignment.Center;
-                for (int slot = 1; slot <= SlotCount; slot++)
+                for (int slot = 1; slot <= WaferInfoManager.SlotCount; slot++)
                 {
                     float y = ClientSize.Height - 2 - slot * pitch;
                     g.DrawString(slot.ToString(), font, Brushes.DimGray, new RectangleF(0, y, numberWidth - 4, pitch), format);
