@@ -21,7 +21,7 @@ namespace SA_LTT_UI.Screen
         /// <summary> Frame </summary>
         private MainFrame _mainFrame;
         /// <summary> Recipe </summary>
-        private SA_LTT.Info.RecipeInfo.Recipe currentRecipe;
+        private Recipe currentRecipe;
         /// <summary> Foup Recipe </summary>
         private FoupRecipe currentFoupRecipe;
         /// <summary> Process Data 현황 </summary>
@@ -99,9 +99,9 @@ namespace SA_LTT_UI.Screen
                 return;
             }
 
-            Control sa_ltt_control = (Control)sender;
+            Control control = (Control)sender;
             float newValue = 0;
-            switch (sa_ltt_control.Name)
+            switch (control.Name)
             {
                 #region Beam Width, Beam Height
                 case "tb_BeamWidth":
@@ -110,7 +110,7 @@ namespace SA_LTT_UI.Screen
                         // A parse failure leaves 0, and anything below 0.1 (including 0 and
                         // negatives) is raised to 0.1. The clamped value is written back to the
                         // box below.
-                        float.TryParse(sa_ltt_control.Text, out newValue);
+                        float.TryParse(control.Text, out newValue);
                         if (newValue < 0.1)
                         {
                             newValue = 0.1f;
@@ -135,7 +135,7 @@ namespace SA_LTT_UI.Screen
                             }
                             currentRecipe.BeamHeight = newValue;
                         }
-                        sa_ltt_control.Text = string.Format("{0}", newValue);
+                        control.Text = string.Format("{0}", newValue);
                     }
                     break;
                     #endregion
@@ -268,7 +268,7 @@ namespace SA_LTT_UI.Screen
                 FoupRecipe saveRecipe = _mainFrame.equipment.foupRecipeManager.GetRecipe(currentFoupRecipe.Name);
 
                 // 리스트를 Wafer 순서랑 맞도록 내림차순으로 표시 합니다.
-                for (int i = 24; i >= 0; i--)
+                for (int i = WaferInfoManager.SlotCount - 1; i >= 0; i--)
                 {
                     // Row r shows slot 25 - r and reads RecipeNames[24 - r]. For example, row 0 is
                     // slot 25, index 24.
@@ -541,19 +541,19 @@ namespace SA_LTT_UI.Screen
                     // below half a step, such as 0.5, snaps to 0 and is then caught by the check
                     // below.
                     float computeScannerHeight = currentRecipe.BeamHeight - heightOverlap;
-                    float processHeight = scanRange % computeScannerHeight;
+                    float remainder = scanRange % computeScannerHeight;
 
                     // Scan Range 가 BeamHeight - BeamHeightOverlap의 배수로 나누어떨어지지 않을경우 가까운수로 보정
-                    if (processHeight != 0)
+                    if (remainder != 0)
                     {
                         int n = (int)(scanRange / computeScannerHeight);
-                        if (processHeight > computeScannerHeight / 2)
+                        if (remainder > computeScannerHeight / 2)
                         {
                             scanRange = (n + 1) * computeScannerHeight;
                         }
                         else
                         {
-                            scanRange = (n) * computeScannerHeight;
+                            scanRange = n * computeScannerHeight;
                         }
                     }
 
@@ -863,7 +863,7 @@ namespace SA_LTT_UI.Screen
                     // Checked rows, not selected rows, choose the slots. Row index r maps to slot
                     // array index 24 - r, as in the display. An already filled slot is
                     // overwritten.
-                    currentFoupRecipe.RecipeNames[24 - lv_Recipes.CheckedItems[i].Index] = currentRecipe.Name;
+                    currentFoupRecipe.RecipeNames[WaferInfoManager.SlotCount - 1 - lv_Recipes.CheckedItems[i].Index] = currentRecipe.Name;
                 }
                 EquipmentLogManager.Instance.WriteButtonLog("ScreenRecipe : Foup Recipe Add Foup Recipe " + currentFoupRecipe.Name + ", Recipe " + currentRecipe.Name);
 
@@ -881,7 +881,7 @@ namespace SA_LTT_UI.Screen
             else
             {
                 // All 25 slots are set to null in memory; nothing is stored until Save.
-                for (int i = 0; i < 25; i++)
+                for (int i = 0; i < WaferInfoManager.SlotCount; i++)
                 {
                     currentFoupRecipe.RecipeNames[i] = null;
                 }
