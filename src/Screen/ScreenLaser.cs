@@ -355,7 +355,7 @@ namespace SA_LTT_UI.Screen
             if (!CheckEnergyMeasurementInterlock() && energyMeasurmentStep == EnergyMeasurementSteps.Wait)
             {
                 if (!(_mainFrame.equipment.piLaser.CurrentPiLaserStatus.EnableLdd && _mainFrame.equipment.piLaser.CurrentPiLaserStatus.EnableShutter) ||
-                    !(_mainFrame.equipment.piLaser.CurrentPiLaserStatus.SetCurrent == _mainFrame.equipment.piLaser.CurrentPiLaserStatus.MaxCurrent))
+                    _mainFrame.equipment.piLaser.CurrentPiLaserStatus.SetCurrent != _mainFrame.equipment.piLaser.CurrentPiLaserStatus.MaxCurrent)
                 {
                     var message = string.Empty;
                     if (!_mainFrame.equipment.piLaser.CurrentPiLaserStatus.EnableLdd)
@@ -366,7 +366,7 @@ namespace SA_LTT_UI.Screen
                     {
                         message += "Shutter가 닫혀있습니다. \r\n";
                     }
-                    if (!(_mainFrame.equipment.piLaser.CurrentPiLaserStatus.SetCurrent == _mainFrame.equipment.piLaser.CurrentPiLaserStatus.MaxCurrent))
+                    if (_mainFrame.equipment.piLaser.CurrentPiLaserStatus.SetCurrent != _mainFrame.equipment.piLaser.CurrentPiLaserStatus.MaxCurrent)
                     {
                         message += string.Format("Set current가 {0}이 아닙니다. \r\n \r\n", _mainFrame.equipment.piLaser.CurrentPiLaserStatus.MaxCurrent);
                     }
@@ -410,22 +410,22 @@ namespace SA_LTT_UI.Screen
 
         private void btn_SetEnergyMeasurementAttenuatorAngle_Click(object sender, EventArgs e)
         {
-            float r;
-            // If the parse fails, r is left at 0. The read-only box echoes the value actually
+            float angle;
+            // If the parse fails, angle is left at 0. The read-only box echoes the value actually
             // used.
-            float.TryParse(tb_SetEnergyMeasurementAttenuatorAngle.Text, out r);
-            tb_EnergyMeasurementAttenuatorAngle.Text = r.ToString("F2");
-            _energyMeasurementAngle = r;
+            float.TryParse(tb_SetEnergyMeasurementAttenuatorAngle.Text, out angle);
+            tb_EnergyMeasurementAttenuatorAngle.Text = angle.ToString("F2");
+            _energyMeasurementAngle = angle;
         }
 
         private void btn_SetEnergyMeasurementMeasurementTime_Click(object sender, EventArgs e)
         {
-            double r;
+            double measurementTime;
             // If the parse fails, the measurement time becomes 0, so a run ends on the first
             // measuring pass.
-            double.TryParse(tb_SetEnergyMeasurementTime.Text, out r);
-            tb_EnergyMeasurementTime.Text = r.ToString("F2");
-            _energyMeasurementTime = r;
+            double.TryParse(tb_SetEnergyMeasurementTime.Text, out measurementTime);
+            tb_EnergyMeasurementTime.Text = measurementTime.ToString("F2");
+            _energyMeasurementTime = measurementTime;
         }
 
         private void btn_EnergyMeasurementSave_Click(object sender, EventArgs e)
@@ -448,7 +448,7 @@ namespace SA_LTT_UI.Screen
                         int x = 1;
                         foreach (var eachMeasurePower in _mainFrame.equipment.powerMeter.MeasurementsEnergyPerUnitArea)
                         {
-                            outputFile.WriteLine(string.Format("{0},{1}", x, eachMeasurePower), Encoding.Default);
+                            outputFile.WriteLine(string.Format("{0},{1}", x, eachMeasurePower));
                             x++;
                         }
                     }
