@@ -163,8 +163,6 @@ namespace SA_LTT_UI.Screen
             svgImageBox3 = new DevExpress.XtraEditors.SvgImageBox();
             svgImageBox1 = new DevExpress.XtraEditors.SvgImageBox();
             svgImageBox2 = new DevExpress.XtraEditors.SvgImageBox();
-            DDDDDDDD = new TextEdit();
-            DDDDDDDDDDDDDDDDDDDDD = new TextEdit();
             tb_Port1Status = new LabelControl();
             panel2.SuspendLayout();
             panel4.SuspendLayout();
@@ -224,8 +222,6 @@ namespace SA_LTT_UI.Screen
             ((System.ComponentModel.ISupportInitialize)svgImageBox3).BeginInit();
             ((System.ComponentModel.ISupportInitialize)svgImageBox1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)svgImageBox2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)DDDDDDDD.Properties).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)DDDDDDDDDDDDDDDDDDDDD.Properties).BeginInit();
             SuspendLayout();
             // 
             // elementHost2
@@ -2155,32 +2151,6 @@ namespace SA_LTT_UI.Screen
             svgImageBox2.TabIndex = 486;
             svgImageBox2.Text = "svgImageBox2";
             // 
-            // DDDDDDDD
-            // 
-            DDDDDDDD.EditValue = "";
-            DDDDDDDD.Location = new System.Drawing.Point(105, 1);
-            DDDDDDDD.Name = "DDDDDDDD";
-            DDDDDDDD.Properties.Appearance.BorderColor = System.Drawing.Color.FromArgb(35, 57, 94);
-            DDDDDDDD.Properties.Appearance.Font = new System.Drawing.Font("Roboto", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            DDDDDDDD.Properties.Appearance.Options.UseBorderColor = true;
-            DDDDDDDD.Properties.Appearance.Options.UseFont = true;
-            DDDDDDDD.Properties.BorderStyle = BorderStyles.Simple;
-            DDDDDDDD.Size = new System.Drawing.Size(195, 20);
-            DDDDDDDD.TabIndex = 527;
-            // 
-            // DDDDDDDDDDDDDDDDDDDDD
-            // 
-            DDDDDDDDDDDDDDDDDDDDD.EditValue = "";
-            DDDDDDDDDDDDDDDDDDDDD.Location = new System.Drawing.Point(105, 28);
-            DDDDDDDDDDDDDDDDDDDDD.Name = "DDDDDDDDDDDDDDDDDDDDD";
-            DDDDDDDDDDDDDDDDDDDDD.Properties.Appearance.BorderColor = System.Drawing.Color.FromArgb(35, 57, 94);
-            DDDDDDDDDDDDDDDDDDDDD.Properties.Appearance.Font = new System.Drawing.Font("Roboto", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            DDDDDDDDDDDDDDDDDDDDD.Properties.Appearance.Options.UseBorderColor = true;
-            DDDDDDDDDDDDDDDDDDDDD.Properties.Appearance.Options.UseFont = true;
-            DDDDDDDDDDDDDDDDDDDDD.Properties.BorderStyle = BorderStyles.Simple;
-            DDDDDDDDDDDDDDDDDDDDD.Size = new System.Drawing.Size(195, 20);
-            DDDDDDDDDDDDDDDDDDDDD.TabIndex = 528;
-            // 
             // tb_Port1Status
             // 
             tb_Port1Status.Appearance.BackColor = System.Drawing.Color.FromArgb(200, 205, 217);
@@ -2329,8 +2299,6 @@ namespace SA_LTT_UI.Screen
             ((System.ComponentModel.ISupportInitialize)svgImageBox3).EndInit();
             ((System.ComponentModel.ISupportInitialize)svgImageBox1).EndInit();
             ((System.ComponentModel.ISupportInitialize)svgImageBox2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)DDDDDDDD.Properties).EndInit();
-            ((System.ComponentModel.ISupportInitialize)DDDDDDDDDDDDDDDDDDDDD.Properties).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }

@@ -111,8 +111,6 @@ namespace SA_LTT_UI.Screen
         private SvgImageBox svgImageBox17;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Label label38;
-        private TextEdit DDDDDDDD;
-        private TextEdit DDDDDDDDDDDDDDDDDDDDD;
         private TextEdit tb_TmcSequence;
         private TextEdit tb_PmcSequence;
         private System.Windows.Forms.Panel panel8;
@@ -624,7 +622,7 @@ namespace SA_LTT_UI.Screen
                 MessageBoxPad pad = new MessageBoxPad("Process status가 Idle이 아닙니다.");
                 pad.Show();
 
-                cb_Maint_X.Checked = (_mainFrame.equipment.EquipmentMode == EquipmentMode.Maintenance) ? true : false;
+                cb_Maint_X.Checked = _mainFrame.equipment.EquipmentMode == EquipmentMode.Maintenance;
             }
             else
             {
