@@ -28,7 +28,7 @@ namespace SA_LTT.Module
         private readonly PiLaser _piLaser;
         private readonly Attenuator _attenuator;
         private readonly Timer _timer;
-        private Stopwatch _reset;
+        private Stopwatch _resetClock;
         private bool _disposed;
 
         public PowerMeter(Scanner scanner, PiLaser piLaser, Attenuator attenuator)
@@ -51,7 +51,7 @@ namespace SA_LTT.Module
             lock (_lock)
             {
                 Enable = false;
-                _reset = Stopwatch.StartNew();
+                _resetClock = Stopwatch.StartNew();
             }
         }
 
@@ -72,9 +72,9 @@ namespace SA_LTT.Module
                 {
                     return;
                 }
-                if (_reset != null && _reset.ElapsedMilliseconds >= ResetMilliseconds)
+                if (_resetClock != null && _resetClock.ElapsedMilliseconds >= ResetMilliseconds)
                 {
-                    _reset = null;
+                    _resetClock = null;
                     CurrentMeasurementMode = MeasurementMode.CONT;
                     Enable = true;
                 }

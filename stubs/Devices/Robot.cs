@@ -110,10 +110,10 @@ namespace SA_LTT.Module
                 {
                     return;
                 }
-                int s = (int)station;
-                double t = StationAngle[s];
-                double reach = StationReach[s];
-                double z = StationHeight[s] + (station == RobotStation.Port1 || station == RobotStation.Port2 ? (slot - 1) * SlotPitch : 0);
+                int index = (int)station;
+                double t = StationAngle[index];
+                double reach = StationReach[index];
+                double z = StationHeight[index] + (station == RobotStation.Port1 || station == RobotStation.Port2 ? (slot - 1) * SlotPitch : 0);
                 _steps.Enqueue(new[] { 0, t, PositionZ });
                 _steps.Enqueue(new[] { 0, t, z + approach });
                 _steps.Enqueue(new[] { reach, t, z + approach });
@@ -133,11 +133,11 @@ namespace SA_LTT.Module
                     return;
                 }
                 double[] to = _steps.Peek();
-                double f = Math.Min(1.0, _stepClock.ElapsedMilliseconds / (double)StepMilliseconds);
-                PositionR = _stepFrom[0] + (to[0] - _stepFrom[0]) * f;
-                PositionT = _stepFrom[1] + (to[1] - _stepFrom[1]) * f;
-                PositionZ = _stepFrom[2] + (to[2] - _stepFrom[2]) * f;
-                if (f >= 1)
+                double fraction = Math.Min(1.0, _stepClock.ElapsedMilliseconds / (double)StepMilliseconds);
+                PositionR = _stepFrom[0] + (to[0] - _stepFrom[0]) * fraction;
+                PositionT = _stepFrom[1] + (to[1] - _stepFrom[1]) * fraction;
+                PositionZ = _stepFrom[2] + (to[2] - _stepFrom[2]) * fraction;
+                if (fraction >= 1)
                 {
                     _stepFrom = _steps.Dequeue();
                     _stepClock.Restart();
