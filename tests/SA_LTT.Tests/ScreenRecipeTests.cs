@@ -60,11 +60,6 @@ namespace SA_LTT.Tests
             new RecipeManager().SaveOrCreate(recipe);
         }
 
-        private static T Field<T>(ScreenRecipe screen, string name)
-        {
-            return Ui.Field<T>(screen, name);
-        }
-
         private static string[] Texts(ListView list, int column = 0)
         {
             return list.Items.Cast<ListViewItem>().Select(x => x.SubItems[column].Text).ToArray();
@@ -73,7 +68,7 @@ namespace SA_LTT.Tests
         /// <summary> Selects the rows of the texts (or indices) and calls the list's click handler. </summary>
         private static void Pick(ScreenRecipe screen, string list, string handler, params object[] rows)
         {
-            ListView view = Field<ListView>(screen, list);
+            ListView view = Ui.Field<ListView>(screen, list);
             foreach (ListViewItem item in view.Items)
             {
                 item.Selected = rows.Contains(item.Text) || rows.Contains(item.Index);
@@ -92,23 +87,23 @@ namespace SA_LTT.Tests
             string name = "ScreenRecipeTests_Open";
             Run(new[] { name }, (frame, screen) =>
             {
-                ListView list = Field<ListView>(screen, "lv_RecipeList");
+                ListView list = Ui.Field<ListView>(screen, "lv_RecipeList");
                 Store(name, 10, 0);
                 Assert.DoesNotContain(name, Texts(list));
 
-                Field<Button>(screen, "btn_Refresh").PerformClick();
+                Ui.Field<Button>(screen, "btn_Refresh").PerformClick();
                 Assert.Contains(name, Texts(list));
 
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", name);
-                Assert.Equal(name, Field<TextBox>(screen, "tb_Name").Text);
-                Assert.Equal("75", Field<TextBox>(screen, "tb_Radius").Text);
-                Assert.Equal("70", Field<TextBox>(screen, "tb_DistancePrimaryFlat").Text);
-                Assert.Equal("2", Field<TextBox>(screen, "tb_BeamWidth").Text);
-                Assert.Equal(new[] { "10", "0" }, Texts(Field<ListView>(screen, "lv_ProcessList"), 1));
-                WaferProcessPointView view = Field<WaferProcessPointView>(screen, "_waferProcessPointView");
+                Assert.Equal(name, Ui.Field<TextBox>(screen, "tb_Name").Text);
+                Assert.Equal("75", Ui.Field<TextBox>(screen, "tb_Radius").Text);
+                Assert.Equal("70", Ui.Field<TextBox>(screen, "tb_DistancePrimaryFlat").Text);
+                Assert.Equal("2", Ui.Field<TextBox>(screen, "tb_BeamWidth").Text);
+                Assert.Equal(new[] { "10", "0" }, Texts(Ui.Field<ListView>(screen, "lv_ProcessList"), 1));
+                WaferProcessPointView view = Ui.Field<WaferProcessPointView>(screen, "_waferProcessPointView");
                 Assert.Equal(2, view.ProcessAreas.Count);
                 Assert.Equal(10, view.ProcessAreas[0].Points[0].Y);
-                Assert.Equal(Color.Gainsboro, Field<Button>(screen, "btn_Save").BackColor);
+                Assert.Equal(Color.Gainsboro, Ui.Field<Button>(screen, "btn_Save").BackColor);
             });
         }
 
@@ -119,7 +114,7 @@ namespace SA_LTT.Tests
             string copy = "ScreenRecipeTests_Copy";
             Run(new[] { name, copy }, (frame, screen) =>
             {
-                ListView list = Field<ListView>(screen, "lv_RecipeList");
+                ListView list = Ui.Field<ListView>(screen, "lv_RecipeList");
                 Action<Form> create = form =>
                 {
                     Type(form, "tb_RecipeName", name);
@@ -128,26 +123,26 @@ namespace SA_LTT.Tests
                     Type(form, "tb_EdgeRound", "1");
                 };
                 Ui.Answer(create, "OK");
-                Field<Button>(screen, "btn_Create").PerformClick();
+                Ui.Field<Button>(screen, "btn_Create").PerformClick();
                 Assert.Contains(name, Texts(list));
                 Assert.True(File.Exists(RecipeFile(name)));
 
                 Ui.Answer(create, "OK");
-                Field<Button>(screen, "btn_Create").PerformClick();
+                Ui.Field<Button>(screen, "btn_Create").PerformClick();
                 Assert.Equal(new[] { "같은 이름의 Recipe가 있습니다." }, Ui.TakePadMessages());
                 Assert.Single(Texts(list), x => x == name);
 
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", name);
-                Assert.Equal("100", Field<TextBox>(screen, "tb_Radius").Text);
-                TextBox beamHeight = Field<TextBox>(screen, "tb_BeamHeight");
-                Button save = Field<Button>(screen, "btn_Save");
+                Assert.Equal("100", Ui.Field<TextBox>(screen, "tb_Radius").Text);
+                TextBox beamHeight = Ui.Field<TextBox>(screen, "tb_BeamHeight");
+                Button save = Ui.Field<Button>(screen, "btn_Save");
                 beamHeight.Text = "3";
                 Ui.Invoke(screen, "Recipe_Leaves", beamHeight);
                 Assert.Equal(Color.Red, save.BackColor);
                 Assert.Equal(Color.Red, beamHeight.BackColor);
 
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_Cancel").PerformClick();
+                Ui.Field<Button>(screen, "btn_Cancel").PerformClick();
                 Assert.Equal("0", beamHeight.Text);
                 Assert.Equal(Color.Gainsboro, save.BackColor);
 
@@ -163,7 +158,7 @@ namespace SA_LTT.Tests
                     Type(form, "tb_RecipeName", copy);
                     Type(form, "tb_EdgeRound", "2");
                 }, "OK");
-                Field<Button>(screen, "btn_Copy").PerformClick();
+                Ui.Field<Button>(screen, "btn_Copy").PerformClick();
                 Assert.Contains(copy, Texts(list));
                 Recipe copied = new RecipeManager().GetRecipe(copy);
                 Assert.Equal(100, copied.Radius);
@@ -172,10 +167,10 @@ namespace SA_LTT.Tests
 
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", copy);
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_Delete").PerformClick();
+                Ui.Field<Button>(screen, "btn_Delete").PerformClick();
                 Assert.DoesNotContain(copy, Texts(list));
                 Assert.False(File.Exists(RecipeFile(copy)));
-                Assert.Equal("", Field<TextBox>(screen, "tb_Name").Text);
+                Assert.Equal("", Ui.Field<TextBox>(screen, "tb_Name").Text);
             });
         }
 
@@ -187,21 +182,21 @@ namespace SA_LTT.Tests
             Run(new[] { name }, (frame, screen) =>
             {
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", name);
-                TextBox beamWidth = Field<TextBox>(screen, "tb_BeamWidth");
-                ListView areas = Field<ListView>(screen, "lv_ProcessList");
-                WaferProcessPointView view = Field<WaferProcessPointView>(screen, "_waferProcessPointView");
+                TextBox beamWidth = Ui.Field<TextBox>(screen, "tb_BeamWidth");
+                ListView areas = Ui.Field<ListView>(screen, "lv_ProcessList");
+                WaferProcessPointView view = Ui.Field<WaferProcessPointView>(screen, "_waferProcessPointView");
 
                 beamWidth.Text = "2";
                 Ui.Invoke(screen, "Recipe_Leaves", beamWidth);
                 Assert.Equal(2, areas.Items.Count);
-                Assert.Equal(Color.Gainsboro, Field<Button>(screen, "btn_Save").BackColor);
+                Assert.Equal(Color.Gainsboro, Ui.Field<Button>(screen, "btn_Save").BackColor);
 
                 beamWidth.Text = "3";
                 Ui.Invoke(screen, "Recipe_Leaves", beamWidth);
                 Assert.Empty(areas.Items);
                 Assert.Empty(view.ProcessAreas);
                 Assert.Equal(Color.Red, beamWidth.BackColor);
-                Assert.Equal(Color.Red, Field<Button>(screen, "btn_Save").BackColor);
+                Assert.Equal(Color.Red, Ui.Field<Button>(screen, "btn_Save").BackColor);
 
                 beamWidth.Text = "-1";
                 Ui.Invoke(screen, "Recipe_Leaves", beamWidth);
@@ -217,11 +212,11 @@ namespace SA_LTT.Tests
             Run(new[] { name }, (frame, screen) =>
             {
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", name);
-                WaferProcessPointView view = Field<WaferProcessPointView>(screen, "_waferProcessPointView");
-                ListView areas = Field<ListView>(screen, "lv_ProcessList");
-                TextBox startX = Field<TextBox>(screen, "tb_StartX");
-                TextBox startY = Field<TextBox>(screen, "tb_StartY");
-                TextBox width = Field<TextBox>(screen, "tb_Width");
+                WaferProcessPointView view = Ui.Field<WaferProcessPointView>(screen, "_waferProcessPointView");
+                ListView areas = Ui.Field<ListView>(screen, "lv_ProcessList");
+                TextBox startX = Ui.Field<TextBox>(screen, "tb_StartX");
+                TextBox startY = Ui.Field<TextBox>(screen, "tb_StartY");
+                TextBox width = Ui.Field<TextBox>(screen, "tb_Width");
 
                 // Drag from a quarter radius up-left of the centre to the centre: a 37.5 mm square.
                 int cx = view.ClientSize.Width / 2;
@@ -232,7 +227,7 @@ namespace SA_LTT.Tests
                 Assert.InRange(double.Parse(startX.Text), -38.5, -36.5);
                 Assert.InRange(double.Parse(startY.Text), 36.5, 38.5);
                 Assert.InRange(double.Parse(width.Text), 36.5, 38.5);
-                Assert.InRange(double.Parse(Field<TextBox>(screen, "tb_Height").Text), 36.5, 38.5);
+                Assert.InRange(double.Parse(Ui.Field<TextBox>(screen, "tb_Height").Text), 36.5, 38.5);
 
                 startX.Text = "-10.12345";
                 Ui.Invoke(screen, "tb_ProcessData_Leave", startX);
@@ -240,10 +235,10 @@ namespace SA_LTT.Tests
 
                 startY.Text = "10";
                 width.Text = "0";
-                Field<TextBox>(screen, "tb_Height").Text = "4";
-                Field<TextBox>(screen, "tb_AttenuaotrStep").Text = "1";
+                Ui.Field<TextBox>(screen, "tb_Height").Text = "4";
+                Ui.Field<TextBox>(screen, "tb_AttenuaotrStep").Text = "1";
                 Ui.Answer("OK");
-                Field<Button>(screen, "btn_AddProcessInfo").PerformClick();
+                Ui.Field<Button>(screen, "btn_AddProcessInfo").PerformClick();
                 Assert.Empty(areas.Items);
 
                 foreach (string y in new[] { "10", "-10" })
@@ -251,12 +246,12 @@ namespace SA_LTT.Tests
                     startX.Text = "-10";
                     startY.Text = y;
                     width.Text = "20";
-                    Field<TextBox>(screen, "tb_Height").Text = "4";
-                    Field<Button>(screen, "btn_AddProcessInfo").PerformClick();
+                    Ui.Field<TextBox>(screen, "tb_Height").Text = "4";
+                    Ui.Field<Button>(screen, "btn_AddProcessInfo").PerformClick();
                 }
                 Assert.Equal(new[] { "10", "-10" }, Texts(areas, 1));
                 Assert.Equal(2, view.ProcessAreas.Count);
-                Assert.Equal(Color.Red, Field<Button>(screen, "btn_Save").BackColor);
+                Assert.Equal(Color.Red, Ui.Field<Button>(screen, "btn_Save").BackColor);
 
                 Pick(screen, "lv_ProcessList", "lv_ProcessList_Click", 1);
                 Assert.Equal("-10", startY.Text);
@@ -266,12 +261,12 @@ namespace SA_LTT.Tests
 
                 Pick(screen, "lv_ProcessList", "lv_ProcessList_Click", 0);
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_ProcessDataDelete").PerformClick();
+                Ui.Field<Button>(screen, "btn_ProcessDataDelete").PerformClick();
                 Assert.Equal(new[] { "-10" }, Texts(areas, 1));
                 Assert.Single(view.ProcessAreas);
 
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_ProcessDataClear").PerformClick();
+                Ui.Field<Button>(screen, "btn_ProcessDataClear").PerformClick();
                 Assert.Empty(areas.Items);
                 Assert.Empty(view.ProcessAreas);
             });
@@ -291,24 +286,24 @@ namespace SA_LTT.Tests
             Run(new[] { name }, (frame, screen) =>
             {
                 Pick(screen, "lv_RecipeList", "lv_RecipeList_Click", name);
-                ListView areas = Field<ListView>(screen, "lv_ProcessList");
-                TextBox scanRange = Field<TextBox>(screen, "tb_FullShotScanRange");
+                ListView areas = Ui.Field<ListView>(screen, "lv_ProcessList");
+                TextBox scanRange = Ui.Field<TextBox>(screen, "tb_FullShotScanRange");
 
                 scanRange.Text = "0";
                 Ui.Answer("OK");
-                Field<Button>(screen, "btn_FullShot").PerformClick();
+                Ui.Field<Button>(screen, "btn_FullShot").PerformClick();
                 Assert.Equal(new[] { "0" }, Texts(areas, 1));
 
                 // A 9.7 mm range snaps to 10 (five 2 mm beam steps); strips start every 10 mm from R down.
                 scanRange.Text = "9.7";
-                Field<TextBox>(screen, "tb_FullShotOverlapOffset").Text = "0";
-                Field<TextBox>(screen, "tb_FullShotAttenuator").Text = "1";
-                Field<Button>(screen, "btn_FullShot").PerformClick();
+                Ui.Field<TextBox>(screen, "tb_FullShotOverlapOffset").Text = "0";
+                Ui.Field<TextBox>(screen, "tb_FullShotAttenuator").Text = "1";
+                Ui.Field<Button>(screen, "btn_FullShot").PerformClick();
                 Assert.Equal(Enumerable.Range(0, 15).Select(i => (75 - 10 * i).ToString()).ToArray(), Texts(areas, 1));
                 Assert.All(Texts(areas, 0), x => Assert.Equal("-75", x));
                 Assert.All(Texts(areas, 2), x => Assert.Equal("150", x));
                 Assert.All(Texts(areas, 3), x => Assert.Equal("10", x));
-                Assert.Equal(15, Field<WaferProcessPointView>(screen, "_waferProcessPointView").ProcessAreas.Count);
+                Assert.Equal(15, Ui.Field<WaferProcessPointView>(screen, "_waferProcessPointView").ProcessAreas.Count);
             });
         }
 
@@ -321,19 +316,19 @@ namespace SA_LTT.Tests
             Store(recipe);
             Run(new[] { recipe, foup, other }, (frame, screen) =>
             {
-                ListView foups = Field<ListView>(screen, "lv_FoupRecipe");
-                ListView slots = Field<ListView>(screen, "lv_Recipes");
+                ListView foups = Ui.Field<ListView>(screen, "lv_FoupRecipe");
+                ListView slots = Ui.Field<ListView>(screen, "lv_Recipes");
                 Ui.Answer(form => Type(form, "tb_RecipeName", foup), "OK");
-                Field<Button>(screen, "btn_CreateFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_CreateFoupRecipe").PerformClick();
                 Assert.Contains(foup, Texts(foups));
                 Assert.True(File.Exists(FoupFile(foup)));
 
                 Ui.Answer(form => Type(form, "tb_RecipeName", foup), "OK");
-                Field<Button>(screen, "btn_CreateFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_CreateFoupRecipe").PerformClick();
                 Assert.Equal(new[] { "같은 이름의 FoupRecipe가 있습니다." }, Ui.TakePadMessages());
 
                 new FoupRecipeManager().SaveOrCreate(new FoupRecipe { Name = other });
-                Field<Button>(screen, "button1").PerformClick();
+                Ui.Field<Button>(screen, "button1").PerformClick();
                 Assert.Contains(other, Texts(foups));
 
                 Pick(screen, "lv_FoupRecipe", "lv_FoupRecipe_Click", foup);
@@ -346,25 +341,25 @@ namespace SA_LTT.Tests
                 {
                     slots.Items[row].Checked = true;
                 }
-                Field<Button>(screen, "btn_AddFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_AddFoupRecipe").PerformClick();
                 Pick(screen, "lv_Recipes", "lv_Recipes_DoubleClick", 0);
                 Assert.Equal(new[] { "Empty", recipe, recipe }, new[] { 0, 1, 24 }.Select(x => slots.Items[x].SubItems[1].Text));
                 Assert.Equal(Color.Red, slots.Items[24].BackColor);
 
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_SaveFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_SaveFoupRecipe").PerformClick();
                 string[] saved = new FoupRecipeManager().GetRecipe(foup).RecipeNames;
                 Assert.Equal(new[] { recipe, recipe, null }, new[] { 0, 23, 24 }.Select(x => saved[x]));
                 Assert.All(slots.Items.Cast<ListViewItem>(), x => Assert.NotEqual(Color.Red, x.BackColor));
 
-                Field<Button>(screen, "btn_FoupRecipeClear").PerformClick();
+                Ui.Field<Button>(screen, "btn_FoupRecipeClear").PerformClick();
                 Assert.All(Texts(slots, 1), x => Assert.Equal("Empty", x));
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_CancelFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_CancelFoupRecipe").PerformClick();
                 Assert.Equal(recipe, slots.Items[24].SubItems[1].Text);
 
                 Ui.Answer("Yes");
-                Field<Button>(screen, "btn_DeleteFoupRecipe").PerformClick();
+                Ui.Field<Button>(screen, "btn_DeleteFoupRecipe").PerformClick();
                 Assert.DoesNotContain(foup, Texts(foups));
                 Assert.False(File.Exists(FoupFile(foup)));
             });
